@@ -3481,10 +3481,10 @@ namespace StudControl {
 
         private void Tabs_SelectedIndexChanged_1(object sender, EventArgs e) {
             int n;
-            // The index 6 matches the "Controller Set" tab, the sixth page added (index 5 counting
+            // The index 5 matches the "Controller Set" tab, the sixth page added (counting
             // from 0). The text box is rebuilt from the current coefficients in the layout that
             // butAktivatepqChange_Click parses.
-            if (Tabs.SelectedIndex == 6) { // tab parameter set //#20160630            
+            if (Tabs.SelectedIndex == 5) { // tab parameter set //#20160630            
                 tbBeforePQenter.Clear();
                 tbBeforePQenter.Visible = false;
                 tbBeforePQenter.AppendText("P " + q0p.ToString() + CRLF);
