@@ -2,6 +2,8 @@ using System;
 
 namespace ChartTool
 {
+	public delegate void CoordClickEventHandler(object sender, CoordClickEventArgs e);
+	
 	/// <summary>
 	/// Coordinates are set only in the constructor, so handlers cannot change them.
 	/// </summary>
