@@ -294,6 +294,7 @@ namespace WINDF7CSharp
             this.OKBtn.TabIndex = 0;
             this.OKBtn.Text = "Close";
             this.OKBtn.UseVisualStyleBackColor = true;
+            this.OKBtn.Click += new System.EventHandler(this.OKBtn_Click);
             // 
             // pictureBox1
             // 
@@ -675,6 +676,11 @@ namespace WINDF7CSharp
         private void button1_Click(object sender, EventArgs e)
         {
             calcAllFmag();
+        }
+
+        private void OKBtn_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
 
     }

@@ -1,8 +1,5 @@
 using ChartTool;
-using UsbMultiDAQ;
-using cRIOSchnittstelle;
 using System.Windows.Forms;
-using NationalInstruments.DAQmx;
 using System;
 
 
