@@ -7,7 +7,8 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build tests/Tests.csproj -c Release -nologo -v q
 if [ "${1:-}" = start ]; then
-	exec xvfb-run -a mono 002_WINDF7CSharp/bin/Release/net48/WINDF7CSharp.exe
+	cd 002_WINDF7CSharp/bin/Release/net48
+	exec xvfb-run -a mono WINDF7CSharp.exe
 fi
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 cd tests/bin/Release/net48
