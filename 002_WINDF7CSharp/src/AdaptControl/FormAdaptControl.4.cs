@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MultimediaTimer;
 
 namespace AdaptControl
 {
@@ -38,7 +37,7 @@ namespace AdaptControl
 			}
             
             // Eingangsgroesse 
-			meinMain.ADCinput(Convert.ToInt16(nudSignalIn.Value),out val);
+			meinMain.ADCinput(Convert.ToInt16(nudSignalIn.Value),ref val);
 
             // Filter fuer Eingangsgroesse							
 			val=fPFCfiltB1*val-fPFCfiltA1*valPFCfiltold;
@@ -387,14 +386,14 @@ namespace AdaptControl
 		{
 			         
 			// fuzzy controller data (here: MC-Narr-S-1)
-			meinMain.datatools.ConvertToDouble(tBGain1.Text,out fak1Fuz);
-			meinMain.datatools.ConvertToDouble(tBMin1.Text,out Min1Fuz);
-			meinMain.datatools.ConvertToDouble(tBMax1.Text,out Max1Fuz);
+			meinMain.datatools.ConvertToDouble(tBGain1.Text,ref fak1Fuz);
+			meinMain.datatools.ConvertToDouble(tBMin1.Text,ref Min1Fuz);
+			meinMain.datatools.ConvertToDouble(tBMax1.Text,ref Max1Fuz);
 		
-			meinMain.datatools.ConvertToDouble(tBGain2.Text,out fak2Fuz);
-			meinMain.datatools.ConvertToDouble(tBMin2.Text,out Min2Fuz);
-			meinMain.datatools.ConvertToDouble(tBMax2.Text,out Max2Fuz);
-			meinMain.datatools.ConvertToDouble(tBOutFuz.Text,out fak3OutFuz);
+			meinMain.datatools.ConvertToDouble(tBGain2.Text,ref fak2Fuz);
+			meinMain.datatools.ConvertToDouble(tBMin2.Text,ref Min2Fuz);
+			meinMain.datatools.ConvertToDouble(tBMax2.Text,ref Max2Fuz);
+			meinMain.datatools.ConvertToDouble(tBOutFuz.Text,ref fak3OutFuz);
 		}
 
 
@@ -421,73 +420,73 @@ namespace AdaptControl
 			string [] erg=new string[filtnb];
 			// On header lines erg[0] is the label, so values start at index 1. On coefficient
 			// lines the pair starts at index 0.
-			meinMain.datatools.Str2NString( TBbe[0] ,out erg,' ');
-			meinMain.ConvertToDouble(erg[1],out q0p);
+			meinMain.datatools.Str2NString( TBbe[0] ,ref erg,' ');
+			meinMain.ConvertToDouble(erg[1],ref q0p);
 
-			meinMain.datatools.Str2NString( TBbe[1] ,out erg,' ');
-			meinMain.ConvertToDouble(erg[1],out q0d);
-			meinMain.ConvertToDouble(erg[2],out q1d);
+			meinMain.datatools.Str2NString( TBbe[1] ,ref erg,' ');
+			meinMain.ConvertToDouble(erg[1],ref q0d);
+			meinMain.ConvertToDouble(erg[2],ref q1d);
 
-			meinMain.datatools.Str2NString( TBbe[2] ,out erg,' ');
-			meinMain.ConvertToDouble(erg[1],out q0n);
-			meinMain.ConvertToDouble(erg[2],out q1n);
-			meinMain.ConvertToDouble(erg[3],out p1n);
+			meinMain.datatools.Str2NString( TBbe[2] ,ref erg,' ');
+			meinMain.ConvertToDouble(erg[1],ref q0n);
+			meinMain.ConvertToDouble(erg[2],ref q1n);
+			meinMain.ConvertToDouble(erg[3],ref p1n);
 		
-			meinMain.datatools.Str2NString( TBbe[3] ,out erg,' ');
-			meinMain.ConvertToDouble(erg[1],out q0i);
-			meinMain.ConvertToDouble(erg[2],out q1i);
-			meinMain.ConvertToDouble(erg[3],out q2i);
-			meinMain.ConvertToDouble(erg[4],out p1i);
+			meinMain.datatools.Str2NString( TBbe[3] ,ref erg,' ');
+			meinMain.ConvertToDouble(erg[1],ref q0i);
+			meinMain.ConvertToDouble(erg[2],ref q1i);
+			meinMain.ConvertToDouble(erg[3],ref q2i);
+			meinMain.ConvertToDouble(erg[4],ref p1i);
 
-			meinMain.datatools.Str2NString( TBbe[4] ,out erg,' ');
+			meinMain.datatools.Str2NString( TBbe[4] ,ref erg,' ');
 			merk=Convert.ToInt32(erg[1]);
 			// The count written is _mgradcd+1, so it is stored back minus one.
 			meinMain.fcontrdes._mgradcd=merk-1;
 
 			for(ii=0;ii<merk;ii++) 
 			{
-				meinMain.datatools.Str2NString( TBbe[5+ii] ,out erg,' ');
-				meinMain.ConvertToDouble(erg[0],out meinMain.fcontrdes.qv[ii]);
-				meinMain.ConvertToDouble(erg[1],out meinMain.fcontrdes.pv[ii]);
+				meinMain.datatools.Str2NString( TBbe[5+ii] ,ref erg,' ');
+				meinMain.ConvertToDouble(erg[0],ref meinMain.fcontrdes.qv[ii]);
+				meinMain.ConvertToDouble(erg[1],ref meinMain.fcontrdes.pv[ii]);
 			}
 			
 			// Index offsets grow with each variable-length block. For example, merk=3 puts the
 			// DB(v+1) header on line 8.
-			meinMain.datatools.Str2NString( TBbe[5+merk] ,out erg,' ');
+			meinMain.datatools.Str2NString( TBbe[5+merk] ,ref erg,' ');
 			int merk1=Convert.ToInt32(erg[1]);
 			for(ii=0;ii<merk1;ii++) 
 			{
-				meinMain.datatools.Str2NString( TBbe[6+merk+ii] ,out erg,' ');
-				meinMain.ConvertToDouble(erg[0],out meinMain.fcontrdes.q1v[ii]);
-				meinMain.ConvertToDouble(erg[1],out meinMain.fcontrdes.p1v[ii]);
+				meinMain.datatools.Str2NString( TBbe[6+merk+ii] ,ref erg,' ');
+				meinMain.ConvertToDouble(erg[0],ref meinMain.fcontrdes.q1v[ii]);
+				meinMain.ConvertToDouble(erg[1],ref meinMain.fcontrdes.p1v[ii]);
 			}
 
 			int merk2=merk+merk1;
-			meinMain.datatools.Str2NString( TBbe[6+merk2] ,out erg,' ');
+			meinMain.datatools.Str2NString( TBbe[6+merk2] ,ref erg,' ');
 			int merk3=Convert.ToInt32(erg[1]);
 			for(ii=0;ii<merk3;ii++) 
 			{
-				meinMain.datatools.Str2NString( TBbe[7+merk2+ii] ,out erg,' ');
-				meinMain.ConvertToDouble(erg[0],out meinMain.fcontrdes.q2v[ii]);
-				meinMain.ConvertToDouble(erg[1],out meinMain.fcontrdes.p2v[ii]);
+				meinMain.datatools.Str2NString( TBbe[7+merk2+ii] ,ref erg,' ');
+				meinMain.ConvertToDouble(erg[0],ref meinMain.fcontrdes.q2v[ii]);
+				meinMain.ConvertToDouble(erg[1],ref meinMain.fcontrdes.p2v[ii]);
 			}
 			merk2=merk2+merk3;
 			
-			meinMain.datatools.Str2NString( TBbe[7+merk2] ,out erg,' ');
-			meinMain.ConvertToDouble(erg[1],out q0ac);
-			meinMain.ConvertToDouble(erg[2],out q0ic);
-			meinMain.ConvertToDouble(erg[3],out q1ic);
+			meinMain.datatools.Str2NString( TBbe[7+merk2] ,ref erg,' ');
+			meinMain.ConvertToDouble(erg[1],ref q0ac);
+			meinMain.ConvertToDouble(erg[2],ref q0ic);
+			meinMain.ConvertToDouble(erg[3],ref q1ic);
 
-			meinMain.datatools.Str2NString( TBbe[8+merk2] ,out erg,' ');
-			meinMain.ConvertToDouble(erg[1],out TwoPointUp);
-			meinMain.ConvertToDouble(erg[2],out TwoPointDown);
+			meinMain.datatools.Str2NString( TBbe[8+merk2] ,ref erg,' ');
+			meinMain.ConvertToDouble(erg[1],ref TwoPointUp);
+			meinMain.ConvertToDouble(erg[2],ref TwoPointDown);
 
-			meinMain.datatools.Str2NString( TBbe[9+merk2] ,out erg,' ');
-			meinMain.ConvertToDouble(erg[1],out q0f);
-			meinMain.ConvertToDouble(erg[2],out q1f);
-			meinMain.ConvertToDouble(erg[3],out q2f);
-			meinMain.ConvertToDouble(erg[4],out p1f);
-			meinMain.ConvertToDouble(erg[5],out p2f);
+			meinMain.datatools.Str2NString( TBbe[9+merk2] ,ref erg,' ');
+			meinMain.ConvertToDouble(erg[1],ref q0f);
+			meinMain.ConvertToDouble(erg[2],ref q1f);
+			meinMain.ConvertToDouble(erg[3],ref q2f);
+			meinMain.ConvertToDouble(erg[4],ref p1f);
+			meinMain.ConvertToDouble(erg[5],ref p2f);
 
 			butAktivatepqChange.Visible=false;
 
@@ -509,8 +508,8 @@ namespace AdaptControl
 
       
 			// initial controller parameters
-			meinMain.ConvertToDouble(tBiniQ0.Text,out grikdp);
-			meinMain.ConvertToDouble(tBiniQ1.Text,out grikdi);
+			meinMain.ConvertToDouble(tBiniQ0.Text,ref grikdp);
+			meinMain.ConvertToDouble(tBiniQ1.Text,ref grikdi);
       
 			tbIniKr.Text=Convert.ToString(-grikdi);
 			// Derived from q0=Kr*(1+T0/Tn) and q1=-Kr. For example, T0=0.1, q0=2.2 and q1=-2 give
@@ -525,8 +524,8 @@ namespace AdaptControl
 		private void tbIniKr_Leave(object sender, System.EventArgs e)
 		{
 			double grq0=0,grq1=0;
-			meinMain.ConvertToDouble(tbIniKr.Text,out grq0);
-			meinMain.ConvertToDouble(tBiniTn.Text,out grq1);
+			meinMain.ConvertToDouble(tbIniKr.Text,ref grq0);
+			meinMain.ConvertToDouble(tBiniTn.Text,ref grq1);
 			// Inverse of tBiniQ0_Leave. Kr=2, Tn=1 and T0=0.1 give q0=2.2 and q1=-2.
 			q0Init=grq0*(1+(t0rtc/grq1));
 			q1Init=-grq0;
@@ -636,8 +635,8 @@ namespace AdaptControl
 			double tw=0;
 			int h=0;
 			double t1=0,t2=0;
-			meinMain.ConvertToDouble(tBnumT12PT1.Text,out t1); // PT1 #1
-			meinMain.ConvertToDouble(tBnumT22PT1.Text,out t2); // PT1 #2
+			meinMain.ConvertToDouble(tBnumT12PT1.Text,ref t1); // PT1 #1
+			meinMain.ConvertToDouble(tBnumT22PT1.Text,ref t2); // PT1 #2
 			
 			CalctwPFC(t1, t2, out tw, t0rtc, out h);
 
@@ -675,8 +674,8 @@ namespace AdaptControl
 			// identified model 1 --> calc of vector IIR-Filter 
 			if (rbPT1.Checked || rBPT1Bay.Checked) 
 			{
-				meinMain.ConvertToDouble(tBnumKmPT1.Text,out fKm);
-				meinMain.ConvertToDouble(tBnumT1PT1.Text,out fT1);
+				meinMain.ConvertToDouble(tBnumKmPT1.Text,ref fKm);
+				meinMain.ConvertToDouble(tBnumT1PT1.Text,ref fT1);
 				// Discrete PT1 pole. fb1=(1-fA)*fKm keeps the static gain at fKm.
 				fA=Math.Exp(-fT0/fT1);
 				fAh=Math.Exp(-iH*fT0/fT1);
@@ -688,9 +687,9 @@ namespace AdaptControl
 			// identified model 2 --> calc of vector IIR-Filter 
 			if (rb2PT1.Checked || rB2PT1_2.Checked) 
 			{
-				meinMain.ConvertToDouble(tBnumKm2PT1.Text,out fKm);
-				meinMain.ConvertToDouble(tBnumT12PT1.Text,out fT1);
-				meinMain.ConvertToDouble(tBnumT22PT1.Text,out fT2);
+				meinMain.ConvertToDouble(tBnumKm2PT1.Text,ref fKm);
+				meinMain.ConvertToDouble(tBnumT12PT1.Text,ref fT1);
+				meinMain.ConvertToDouble(tBnumT22PT1.Text,ref fT2);
 				
 				a=Math.Exp(-fT0/fT1);
 				b=Math.Exp(-fT0/fT2);
@@ -709,10 +708,10 @@ namespace AdaptControl
 			// identified model 3 for 2PT1 and Ansatz1 -> calc of a1,a2 and b1,b2
 			if (rB2PT1_3.Checked || rBFZ2.Checked) 
 			{
-				meinMain.ConvertToDouble(dataGridView1.Rows[1].Cells[0].Value.ToString(),out fa1);
-				meinMain.ConvertToDouble(dataGridView1.Rows[1].Cells[1].Value.ToString(),out fb1);
-				meinMain.ConvertToDouble(dataGridView1.Rows[2].Cells[0].Value.ToString(),out fa2);
-				meinMain.ConvertToDouble(dataGridView1.Rows[2].Cells[1].Value.ToString(),out fb2);
+				meinMain.ConvertToDouble(dataGridView1.Rows[1].Cells[0].Value.ToString(),ref fa1);
+				meinMain.ConvertToDouble(dataGridView1.Rows[1].Cells[1].Value.ToString(),ref fb1);
+				meinMain.ConvertToDouble(dataGridView1.Rows[2].Cells[0].Value.ToString(),ref fa2);
+				meinMain.ConvertToDouble(dataGridView1.Rows[2].Cells[1].Value.ToString(),ref fb2);
 			}
 			// special translation of PT2 to PFC Ansatz using FZs
 			if (rBFZ2.Checked) // calc of nenFZ und Infinit-Yal-Parameter
@@ -749,9 +748,9 @@ namespace AdaptControl
 		private void but2PT1toFZ_Click(object sender, System.EventArgs e)
 		{
 			fT0=t0rtc;
-			meinMain.ConvertToDouble(tBnumKm2PT1.Text,out fKm);
-			meinMain.ConvertToDouble(tBnumT12PT1.Text,out fT1);
-			meinMain.ConvertToDouble(tBnumT22PT1.Text,out fT2);
+			meinMain.ConvertToDouble(tBnumKm2PT1.Text,ref fKm);
+			meinMain.ConvertToDouble(tBnumT12PT1.Text,ref fT1);
+			meinMain.ConvertToDouble(tBnumT22PT1.Text,ref fT2);
       
 			double e1,e2,k1,k2,k3;
 
@@ -784,8 +783,8 @@ namespace AdaptControl
 		private void butIT1toFZ_Click(object sender, System.EventArgs e)
 		{
 			fT0=t0rtc;
-			meinMain.ConvertToDouble(tBnumKIT1.Text,out fKm);
-			meinMain.ConvertToDouble(tBnumTIT1.Text,out fT1);
+			meinMain.ConvertToDouble(tBnumKIT1.Text,ref fKm);
+			meinMain.ConvertToDouble(tBnumTIT1.Text,ref fT1);
 			double ex;
       
 			double k1,k2;
@@ -809,7 +808,7 @@ namespace AdaptControl
 
 		#region Math for IIR-filter for PFC
 
-		void ZVecMultVec(double[] vec1,double[] vec2, out double wertz,int a)
+		void ZVecMultVec(double[] vec1,double[] vec2, ref double wertz,int a)
 		{
 			wertz=0.0;
 			for (int ii=0;ii<a;ii++) wertz=wertz+vec2[ii]*vec1[ii]; // Matrix multiplizieren

@@ -2,19 +2,10 @@ using System;
 using System.Windows.Forms;
 
 using MPS;
-using IPS;
 using WINDF7CSharp;
-using CHF;
-using AConF;
-using NIDAQ;
-using MCCLibUSB;
-using CHMath ;
 using AConInfo;
 using System.Drawing;
-using CHTimer;
-using ChartTool.Resources;
 using System.Threading;
-using ConWizard;
 namespace AdaptControl
 {
     public partial class FormAdaptControl : Form
