@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Globalization;
-using NationalInstruments.DAQmx;
 using ChartTool;
 
 namespace idregress

@@ -6,8 +6,6 @@ namespace idregress
     using System.IO;
     using System.Globalization;
     using ChartTool;
-    using USBKarteLib;
-    using NationalInstruments.DAQmx;
 
     public partial class F_Regress : Form
     {
@@ -44,7 +42,7 @@ namespace idregress
             int i = 0;
             int j = 0;
             int k = 0;
-            double[] dFda = new double[this.maxpar]; // abgeleitet nach den Parametern
+            double[] dFda = new double[maxpar]; // abgeleitet nach den Parametern
 
             sum_y = 0;
             double sum_y_ydach = 0;
@@ -107,7 +105,7 @@ namespace idregress
             int i = 0;
             double x = 0;
             double y = 0;
-            double[] dFda = new double[this.maxpar];
+            double[] dFda = new double[maxpar];
             readidentparam();
             this.Memo1.Clear();
             string par1line;
@@ -400,11 +398,11 @@ namespace idregress
                         {
                             // Above deltapmax the polynomial range is left, so fixed fractions of
                             // tr are used and the excess goes into the dead time.
-                            if (ds > this.deltapmax)
+                            if (ds > deltapmax)
                             {
                                 Ti = 0.4753 * tr;
                                 Tx = 0.2696 * tr;
-                                tu = tcd - this.deltapmax * tr;
+                                tu = tcd - deltapmax * tr;
                             }
                             else
                             {
@@ -560,7 +558,7 @@ namespace idregress
                 System.Windows.Forms.MessageBox.Show(Rnocurve);
             // Clears the unused tail so that stale values from a model with more parameters cannot
             // enter the fit.
-            for (i = (int)this.nbofpar.Maximum + 1; i < this.maxpar; ++i)
+            for (i = (int)this.nbofpar.Maximum + 1; i < maxpar; ++i)
                 this.parameter[i] = 0;   // nothing in the rest of the array
             writeresulttoparbox();
 
@@ -594,11 +592,11 @@ namespace idregress
             double pids = 0;
             double sum1 = 0;
             double sum_y_alt = 0;
-            double[] delX = new double[this.maxpar];
-            double[] par_strich = new double[this.maxpar];
-            double[] embda = new double[this.maxpar];
-            double[] grad = new double[this.maxpar];
-            double[] newpar = new double[this.maxpar];
+            double[] delX = new double[maxpar];
+            double[] par_strich = new double[maxpar];
+            double[] embda = new double[maxpar];
+            double[] grad = new double[maxpar];
+            double[] newpar = new double[maxpar];
 
             tsBStop.Visible = true;
             readidentparam();

@@ -6,7 +6,6 @@ using WINDF7CSharp;
 using System.Threading;
 using ChartTool;
 using System.Diagnostics;
-using Step;
 
 namespace idregress
 {
