@@ -71,7 +71,7 @@ namespace Tests
 		{
 			foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
 			{
-				if (!f.Visible || !f.Modal || seen.Contains(f))
+				if (f.InvokeRequired || !f.Visible || !f.Modal || seen.Contains(f))
 					continue;
 				seen.Add(f);
 				if (f.GetType().Name == "MessageBoxForm")
