@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds ChartTool, the stand-ins, the program and the tests, then runs the tests under Xvfb.
-# bash build.sh        build and test
+# bash build.sh        build and test (further arguments go to the xunit runner, e.g. -class Tests.MainTests)
 # bash build.sh start  build and start the program
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -12,4 +12,4 @@ if [ "${1:-}" = start ]; then
 fi
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 cd tests/bin/Release/net48
-xvfb-run -a mono "$runner" Tests.dll -parallel none
+xvfb-run -a mono "$runner" Tests.dll -parallel none "$@"
