@@ -54,6 +54,16 @@ namespace Tests
 			t.Start();
 			ready.WaitOne();
 			marshal = c;
+			// Mono's finalizers of the forms' drawing buffers fail once the test domain has torn X11
+			// down; dispose the forms while it is up.
+			AppDomain.CurrentDomain.DomainUnload += delegate
+			{
+				marshal.Invoke((MethodInvoker)delegate
+				{
+					foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+						try { f.Dispose(); } catch (Exception) { }
+				});
+			};
 		}
 
 		public static void Run(Action a)
@@ -74,6 +84,7 @@ namespace Tests
 				if (f.InvokeRequired || !f.Visible || !f.Modal || seen.Contains(f))
 					continue;
 				seen.Add(f);
+				f.VisibleChanged += Forget;
 				if (f.GetType().Name == "MessageBoxForm")
 				{
 					Messages.Add(TextOf(f));
@@ -83,6 +94,17 @@ namespace Tests
 					answers.Dequeue()(f);
 				else
 					f.DialogResult = DialogResult.Cancel;
+			}
+		}
+
+		// A dialog that closes may be shown again with the same form (a file dialog keeps its form).
+		static void Forget(object sender, EventArgs e)
+		{
+			Form f = (Form)sender;
+			if (!f.Visible)
+			{
+				seen.Remove(f);
+				f.VisibleChanged -= Forget;
 			}
 		}
 
@@ -124,6 +146,11 @@ namespace Tests
 		public static bool FileDialog(Form f, string path)
 		{
 			object dialog = Get<object>(f, "owner");
+			// Mono refuses any name while the dialog stands in a missing folder (its remembered last
+			// folder may be gone), so go to the file's folder first.
+			object view = Get<object>(dialog, "mwfFileView");
+			view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) })
+				.Invoke(view, new object[] { null, System.IO.Path.GetDirectoryName(path) });
 			Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
 			Get<Button>(dialog, "openSaveButton").PerformClick();
 			return true;

@@ -194,7 +194,7 @@ namespace WINDF7CSharp
 		/// </summary>
 		private int startSeite, anzahlSeiten, seitenNummer;
 		private string strPrintText;
-		public string errorConvert="Fehler bei Konvertierung Nr.: ";
+		public string errorConvert="Error at Chart- conversion nb.: ";
 		private ToolStripMenuItem meilhausME2600ToolStripMenuItem;
 		private ToolStripMenuItem uSBFHL10VToolStripMenuItem;
 		private ToolStripMenuItem nationalInstrumentsToolStripMenuItem;
@@ -486,7 +486,7 @@ namespace WINDF7CSharp
 			this.TSBClearLast.ToolTipText = "Lösche letzte Kurve";
 			this.tsbClearAll.ToolTipText = "Lösche alle Kurven";
 
-			errorConvert="Error at Chart- conversion nb.: ";
+			errorConvert="Fehler bei Konvertierung Nr.: ";
 			adaptiveAdvancedControllerToolStripMenuItem.Text="Adaptive Regler";
 			wrongDataFormat="Falsches Zahlenformat";
 			notmorethan10curves="Nicht mehr als 10 Kurven möglich";
