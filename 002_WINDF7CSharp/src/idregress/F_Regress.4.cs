@@ -199,8 +199,7 @@ namespace idregress {
       if (iRtc >= (int)numPoints.Value) {
         MMTimer1.Disable();
         buttonStep.Enabled = true;
-        // This resets channel 0, not the channel chosen in nudChanDA.
-        meinMain.DACoutput(0, (double)nUDVbs.Value);
+        meinMain.DACoutput((short)nudChanDA.Value, (double)nUDVbs.Value);
         timerDisplaySRMeasure.Enabled = false;
         chart2D1.clearAll();
         TabControl.SelectedTab = TSCurve;
