@@ -54,6 +54,7 @@ namespace Tests
 			t.Start();
 			ready.WaitOne();
 			marshal = c;
+			AppDomain.CurrentDomain.DomainUnload += (s, e) => marshal.Invoke((MethodInvoker)KeepHostedControlsFromFinalizers);
 		}
 
 		public static void Run(Action a)
@@ -69,6 +70,8 @@ namespace Tests
 
 		static void AnswerDialogs()
 		{
+			// A dialog shown again (a file dialog keeps its form) is a new question.
+			seen.RemoveWhere(f => !f.Visible);
 			foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
 			{
 				if (f.InvokeRequired || !f.Visible || !f.Modal || seen.Contains(f))
@@ -123,10 +126,40 @@ namespace Tests
 		/// <summary>Types path into a Mono file dialog that is open and confirms it.</summary>
 		public static bool FileDialog(Form f, string path)
 		{
-			object dialog = Get<object>(f, "owner");
+			var dialog = Get<FileDialog>(f, "owner");
+			// With CheckPathExists, Mono's dialog also wants the folder it shows to exist, and that
+			// is the folder it remembers from any earlier test, which may have been deleted since.
+			bool checkPath = dialog.CheckPathExists;
+			dialog.CheckPathExists = false;
 			Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
 			Get<Button>(dialog, "openSaveButton").PerformClick();
+			dialog.CheckPathExists = checkPath;
 			return true;
+		}
+
+		/// <summary>
+		/// Mono's ToolStripControlHost (e.g. a ToolStripProgressBar) disposes its control again from
+		/// its finalizer, after that control's double buffer was finalized, and the failure ends the
+		/// run with an error when the test domain unloads. The hosts of all forms are taken off the
+		/// finalizer queue first.
+		/// </summary>
+		static void KeepHostedControlsFromFinalizers()
+		{
+			foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+				foreach (ToolStrip strip in Descendants(f).OfType<ToolStrip>())
+					foreach (ToolStripItem item in strip.Items)
+						if (item is ToolStripControlHost)
+							GC.SuppressFinalize(item);
+		}
+
+		static IEnumerable<Control> Descendants(Control c)
+		{
+			foreach (Control child in c.Controls)
+			{
+				yield return child;
+				foreach (Control d in Descendants(child))
+					yield return d;
+			}
 		}
 	}
 }
