@@ -620,7 +620,7 @@ namespace Tests
 				Check(ad, "rbPcon");
 				Ui.Get<DataGridView>(ad, "dataGridViewControllerPar").Rows[0].Cells[0].Value = "2.5";
 				Press(ad, "buttonPQenter");
-				Assert.Equal("Controller Set", tabs.TabPages[6].Text);
+				Assert.Same(Ui.Get<TabPage>(ad, "tabPage6ConPar"), tabs.TabPages[6]);
 				Assert.Equal("P " + F(2.5, "G"), firstLine());
 				// Edited text, Activate p-q-change.
 				string[] lines = text.Lines;
