@@ -12,4 +12,4 @@ if [ "${1:-}" = start ]; then
 fi
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 cd tests/bin/Release/net48
-xvfb-run -a mono "$runner" Tests.dll -parallel none "$@"
+xvfb-run -a mono "$runner" Tests.dll -parallel none -noshadow "$@"

@@ -97,7 +97,8 @@ namespace Tests
 			}
 		}
 
-		// A dialog that closes may be shown again with the same form (a file dialog keeps its form).
+		// A dialog that closes may be shown again with the same form (a file dialog keeps its form),
+		// before the next tick: it is then a new question.
 		static void Forget(object sender, EventArgs e)
 		{
 			Form f = (Form)sender;
@@ -145,15 +146,16 @@ namespace Tests
 		/// <summary>Types path into a Mono file dialog that is open and confirms it.</summary>
 		public static bool FileDialog(Form f, string path)
 		{
-			object dialog = Get<object>(f, "owner");
-			// Mono refuses any name while the dialog stands in a missing folder (its remembered last
-			// folder may be gone), so go to the file's folder first.
-			object view = Get<object>(dialog, "mwfFileView");
-			view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) })
-				.Invoke(view, new object[] { null, System.IO.Path.GetDirectoryName(path) });
+			var dialog = Get<FileDialog>(f, "owner");
+			// With CheckPathExists, Mono's dialog also wants the folder it shows to exist, and that
+			// is the folder it remembers from any earlier test, which may have been deleted since.
+			bool checkPath = dialog.CheckPathExists;
+			dialog.CheckPathExists = false;
 			Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
 			Get<Button>(dialog, "openSaveButton").PerformClick();
+			dialog.CheckPathExists = checkPath;
 			return true;
 		}
+
 	}
 }
