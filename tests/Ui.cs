@@ -54,6 +54,13 @@ namespace Tests
 			t.Start();
 			ready.WaitOne();
 			marshal = c;
+			// Mono finalizes the double buffers of forms still open at unload after X11 is gone
+			// (NullReferenceException, "Finalization of domain timed out", exit code 1): dispose them first.
+			AppDomain.CurrentDomain.DomainUnload += (s, e) =>
+				marshal.BeginInvoke((MethodInvoker)delegate
+				{
+					foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+				}).AsyncWaitHandle.WaitOne(5000);
 		}
 
 		public static void Run(Action a)
@@ -74,6 +81,11 @@ namespace Tests
 				if (f.InvokeRequired || !f.Visible || !f.Modal || seen.Contains(f))
 					continue;
 				seen.Add(f);
+				// A dialog shown again (e.g. the same OpenFileDialog) reuses its form: forget it once hidden.
+				Form shown = f;
+				EventHandler hidden = null;
+				hidden = (s, e) => { if (!shown.Visible) { seen.Remove(shown); shown.VisibleChanged -= hidden; } };
+				f.VisibleChanged += hidden;
 				if (f.GetType().Name == "MessageBoxForm")
 				{
 					Messages.Add(TextOf(f));
@@ -124,6 +136,11 @@ namespace Tests
 		public static bool FileDialog(Form f, string path)
 		{
 			object dialog = Get<object>(f, "owner");
+			// The folder the dialog starts in (LastFolder of ~/.mono/mwf_config, shared by all runs) may be
+			// gone; Open would then only complain in a message box. Show the file's own folder first.
+			object view = Get<object>(dialog, "mwfFileView");
+			view.GetType().GetMethod("ChangeDirectory", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+				null, new[] { typeof(object), typeof(string) }, null).Invoke(view, new object[] { null, System.IO.Path.GetDirectoryName(path) });
 			Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
 			Get<Button>(dialog, "openSaveButton").PerformClick();
 			return true;
