@@ -628,7 +628,7 @@ public void copyList2AnalogFilterForm(List<string> pList)
 			{
 				nr_col_index --;
 				string Count = WINDF7CSharp.Properties.Resources.nr_string+nr_col_index.ToString();
-				foreach (DataGridViewRow row2 in (IEnumerable) col)
+				foreach (DataGridViewRow row2 in new ArrayList(col))
 				{
 					if(row2.Cells[0].Value != null)
 					{
@@ -677,7 +677,7 @@ public void copyList2AnalogFilterForm(List<string> pList)
 			{
 				nc_col_index --;
 				string Count = WINDF7CSharp.Properties.Resources.nc_string + nc_col_index.ToString();
-				foreach (DataGridViewRow row2 in (IEnumerable) col)
+				foreach (DataGridViewRow row2 in new ArrayList(col))
 				{
 					if(row2.Cells[0].Value != null)
 					{
@@ -711,7 +711,7 @@ public void copyList2AnalogFilterForm(List<string> pList)
 			{
 				pr_col_index --;
 				string Count =WINDF7CSharp.Properties.Resources.pr_string+ pr_col_index.ToString();
-				foreach (DataGridViewRow row2 in (IEnumerable) col)
+				foreach (DataGridViewRow row2 in new ArrayList(col))
 				{
 					if(row2.Cells[0].Value != null)
 					{
@@ -744,7 +744,7 @@ public void copyList2AnalogFilterForm(List<string> pList)
 			{
 				pc_col_index --;
 				string Count =WINDF7CSharp.Properties.Resources.pc_string+ pc_col_index.ToString();
-				foreach (DataGridViewRow row2 in (IEnumerable) col)
+				foreach (DataGridViewRow row2 in new ArrayList(col))
 				{
 					if(row2.Cells[0].Value != null)
 					{
