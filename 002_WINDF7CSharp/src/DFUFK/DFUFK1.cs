@@ -875,7 +875,7 @@ namespace DFUFK
                     this.meinMain.ConvertToDouble(list[row + 3 + index + degm], ref value);
                     this.StringGrid1.Cell(row, 2, string.Format("{0:e}", Convert.ToString(value)));
                 }
-                if (list.Count > (5 + degn + degm))
+                if (list.Count > (4 + index + degn + degm))
                 {
                     this.meinMain.ConvertToDouble(list[4 + index + degn + degm], ref value);
                     this.ETz.Text = string.Format("{0:e}", Convert.ToString(value));
