@@ -54,6 +54,7 @@ namespace Tests
 			t.Start();
 			ready.WaitOne();
 			marshal = c;
+			AppDomain.CurrentDomain.DomainUnload += (s, e) => DisposeForms();
 		}
 
 		public static void Run(Action a)
@@ -74,6 +75,8 @@ namespace Tests
 				if (f.InvokeRequired || !f.Visible || !f.Modal || seen.Contains(f))
 					continue;
 				seen.Add(f);
+				f.VisibleChanged -= Forget;   // a dialog form shown again (e.g. frmLoadOptions) is a new dialog
+				f.VisibleChanged += Forget;
 				if (f.GetType().Name == "MessageBoxForm")
 				{
 					Messages.Add(TextOf(f));
@@ -84,6 +87,12 @@ namespace Tests
 				else
 					f.DialogResult = DialogResult.Cancel;
 			}
+		}
+
+		static void Forget(object sender, EventArgs e)
+		{
+			if (!((Form)sender).Visible)
+				seen.Remove((Form)sender);
 		}
 
 		static string TextOf(Form box)
@@ -127,6 +136,23 @@ namespace Tests
 			Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
 			Get<Button>(dialog, "openSaveButton").PerformClick();
 			return true;
+		}
+
+		/// <summary>
+		/// Disposes the shown forms on the UI thread while X is still there; otherwise Mono's finalizers of
+		/// their paint buffers run after the display is gone, throw, and the runner ends with an error.
+		/// </summary>
+		static void DisposeForms()
+		{
+			try
+			{
+				marshal.Invoke((MethodInvoker)delegate
+				{
+					foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+						f.Dispose();
+				});
+			}
+			catch (Exception) { }
 		}
 	}
 }

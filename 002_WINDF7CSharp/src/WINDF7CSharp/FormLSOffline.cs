@@ -1374,7 +1374,10 @@ namespace WINDF7CSharp
             int ntetab, dsetihc;
 
             if (chart2D1.Counter < 1)
+            {
                 MessageBox.Show(Ineed2Curves);
+                return;
+            }
             mprozls = Convert.ToInt32(SpEddegree.Value);
             meinMain.ConvertToDouble(edanfx.Text, ref anfx);
             meinMain.ConvertToDouble(edanfxr.Text, ref anfxr);

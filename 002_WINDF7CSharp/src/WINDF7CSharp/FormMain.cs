@@ -742,7 +742,7 @@ namespace WINDF7CSharp
 				fcontrdes.edk.Text=result.ToString("g5");
 				ConvertToDouble(this.fregress.par2.Text,ref result);
 				fcontrdes.Edt1.Text=result.ToString("g5");
-				ConvertToDouble(this.fregress.par5.Text,ref result);
+				ConvertToDouble(this.fregress.par4.Text,ref result);
 				fcontrdes.edtt.Text=result.ToString("g5");
 			}
 			if(typ=="PT1")
@@ -753,7 +753,7 @@ namespace WINDF7CSharp
 				fcontrdes.edk.Text=result.ToString("g5");
 				ConvertToDouble(this.fregress.par2.Text,ref result);
 				fcontrdes.Edt1.Text=result.ToString("g5");
-				ConvertToDouble(this.fregress.par5.Text,ref result);
+				ConvertToDouble(this.fregress.par4.Text,ref result);
 				fcontrdes.edtt.Text=result.ToString("g5");
 			}
 		}
