@@ -54,6 +54,15 @@ namespace Tests
 			t.Start();
 			ready.WaitOne();
 			marshal = c;
+			// The forms are closed while the display is still open: when the runner unloads the
+			// domain, finalizers of undisposed forms and closed message boxes fail and time out.
+			AppDomain.CurrentDomain.DomainUnload += (s, e) => Run(() =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.InvokeRequired).ToList())
+					f.Dispose();
+				GC.Collect();
+				GC.WaitForPendingFinalizers();
+			});
 		}
 
 		public static void Run(Action a)
@@ -74,6 +83,7 @@ namespace Tests
 				if (f.InvokeRequired || !f.Visible || !f.Modal || seen.Contains(f))
 					continue;
 				seen.Add(f);
+				f.VisibleChanged += Forget;
 				if (f.GetType().Name == "MessageBoxForm")
 				{
 					Messages.Add(TextOf(f));
@@ -84,6 +94,16 @@ namespace Tests
 				else
 					f.DialogResult = DialogResult.Cancel;
 			}
+		}
+
+		// A dialog form shown again (the same file dialog or options dialog) is a new question.
+		static void Forget(object sender, EventArgs e)
+		{
+			Form f = (Form)sender;
+			if (f.Visible)
+				return;
+			seen.Remove(f);
+			f.VisibleChanged -= Forget;
 		}
 
 		static string TextOf(Form box)
@@ -124,6 +144,11 @@ namespace Tests
 		public static bool FileDialog(Form f, string path)
 		{
 			object dialog = Get<object>(f, "owner");
+			// The dialog first shows its last folder (kept in ~/.mono/mwf_config, shared by all runs),
+			// and a save refuses any typed path while that folder is gone: go to the file's folder.
+			object view = Get<object>(dialog, "mwfFileView");
+			view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) })
+				.Invoke(view, new object[] { null, System.IO.Path.GetDirectoryName(path) });
 			Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
 			Get<Button>(dialog, "openSaveButton").PerformClick();
 			return true;

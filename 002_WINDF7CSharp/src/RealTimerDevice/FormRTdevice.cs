@@ -12,7 +12,6 @@ namespace RealTimerDevice
 	public partial class FormRTdevice : Form
 	{
 		private const int sweepPoints = 300;
-		private WINDF7CSharp.FormMain meinMain;
 		/// <summary>
 		/// Time [s] of the next point from the start of the current sweep; 0 starts a new sweep.
 		/// </summary>
@@ -31,7 +30,6 @@ namespace RealTimerDevice
 		public FormRTdevice(WINDF7CSharp.FormMain m)
 		{
 			InitializeComponent();
-			meinMain = m;
 		}
 
 		private void FormRTdevice_FormClosing(object sender, FormClosingEventArgs e)

@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using WINDF7CSharp;
@@ -14,7 +12,6 @@ namespace UScope
 	/// </summary>
 	public class FScope : Form
 	{
-		private IContainer components = null;
 		private FormMain meinMain;
 		private Panel panel1;
 		private Button buttonLoad;
@@ -37,7 +34,9 @@ namespace UScope
 
 		public void buttonDrawScope_Click(object sender, EventArgs e)
 		{
-			if (textBox2.Text.Trim().Length == 0)
+			// DataTools.ConvertTB2ChartAdd reads only lines of 3 characters or more ("x y") and
+			// runs off the start of a text that has none.
+			if (!Array.Exists(textBox2.Lines, l => l.Trim().Length > 2))
 			{
 				MessageBox.Show(noScopeData);
 				return;
@@ -67,15 +66,6 @@ namespace UScope
 		{
 			e.Cancel = true;
 			this.Hide();
-		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && (components != null))
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()

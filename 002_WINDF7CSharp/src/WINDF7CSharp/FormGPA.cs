@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
@@ -14,7 +12,6 @@ namespace WINDF7CSharp
 	/// </summary>
 	public class FormGPA : Form
 	{
-		private IContainer components = null;
 		private FormMain meinMain;
 		private Panel panel1;
 		private Button buttonLoad;
@@ -58,7 +55,9 @@ namespace WINDF7CSharp
 		/// </summary>
 		private void drawGPA(int column, string legend)
 		{
-			if (textBoxGPA.Text.Trim().Length == 0)
+			// DataTools.ConvertTB2ChartAdd reads only lines of 3 characters or more ("x y") and
+			// runs off the start of a text that has none.
+			if (!Array.Exists(textBoxGPA.Lines, l => l.Trim().Length > 2))
 			{
 				MessageBox.Show(noGPAData);
 				return;
@@ -91,15 +90,6 @@ namespace WINDF7CSharp
 		{
 			e.Cancel = true;
 			this.Hide();
-		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && (components != null))
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()

@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace WINDF7CSharp
@@ -12,7 +10,6 @@ namespace WINDF7CSharp
 	/// </summary>
 	public class FormXWCalc : Form
 	{
-		private IContainer components = null;
 		private FormMain meinMain;
 		private GroupBox groupBoxFreq;
 		private GroupBox groupBoxMag;
@@ -67,15 +64,6 @@ namespace WINDF7CSharp
 		{
 			e.Cancel = true;
 			this.Hide();
-		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && (components != null))
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()

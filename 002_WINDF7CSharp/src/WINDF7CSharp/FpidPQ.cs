@@ -10,12 +10,9 @@ namespace WINDF7CSharp
 	/// </summary>
 	public partial class FpidPQ : Form
 	{
-		private FormMain meinMain;
-
 		public FpidPQ(FormMain m)
 		{
 			InitializeComponent();
-			meinMain = m;
 		}
 
 		private void FpidPQ_FormClosing(object sender, FormClosingEventArgs e)

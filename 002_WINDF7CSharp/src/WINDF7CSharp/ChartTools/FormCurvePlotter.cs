@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace WINDF7CSharp.ChartTools
@@ -11,7 +9,6 @@ namespace WINDF7CSharp.ChartTools
 	/// </summary>
 	public class FormCurvePlotter : Form
 	{
-		private IContainer components = null;
 		private FormMain meinMain;
 		public NumericUpDown numericUpDown1;
 		public double Xmax = 10.0;
@@ -49,22 +46,6 @@ namespace WINDF7CSharp.ChartTools
 			if (radioButtonSine.Checked) leg = radioButtonSine.Text;
 			if (radioButtonExp.Checked) leg = radioButtonExp.Text;
 			DialogResult = DialogResult.OK;
-			this.Close();
-		}
-
-		private void buttonCancel_Click(object sender, EventArgs e)
-		{
-			DialogResult = DialogResult.Cancel;
-			this.Close();
-		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && (components != null))
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()
@@ -205,7 +186,7 @@ namespace WINDF7CSharp.ChartTools
 			this.buttonCancel.TabIndex = 6;
 			this.buttonCancel.Text = "Cancel";
 			this.buttonCancel.UseVisualStyleBackColor = true;
-			this.buttonCancel.Click += new System.EventHandler(this.buttonCancel_Click);
+			this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			// 
 			// FormCurvePlotter
 			// 

@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
@@ -8,12 +6,12 @@ using System.Windows.Forms;
 namespace WINDF7CSharp.ChartTools
 {
 	/// <summary>
-	/// Writes one curve of RefToChart2D as "x y" lines (decimal point ".", one space), the format
-	/// that File > Load Graphic file reads back. The caller sets RefToChart2D before Show.
+	/// Writes one curve of RefToChart2D as "x y" lines (decimal point ".", one space, every digit
+	/// ("R")), the format that File > Load Graphic file reads back. The caller sets RefToChart2D
+	/// before Show.
 	/// </summary>
 	public class FormSaveCurve : Form
 	{
-		private IContainer components = null;
 		public ChartTool.Chart2D RefToChart2D;
 		private Label labelCurve;
 		private NumericUpDown numericUpDownCurve;
@@ -46,7 +44,7 @@ namespace WINDF7CSharp.ChartTools
 			{
 				StreamWriter sw = new StreamWriter(saveFileDialog1.FileName);
 				for (int i = 0; i < pts.GetLength(0); i++)
-					sw.WriteLine(pts[i, 0].ToString(CultureInfo.InvariantCulture) + " " + pts[i, 1].ToString(CultureInfo.InvariantCulture));
+					sw.WriteLine(pts[i, 0].ToString("R", CultureInfo.InvariantCulture) + " " + pts[i, 1].ToString("R", CultureInfo.InvariantCulture));
 				sw.Close();
 			}
 		}
@@ -64,15 +62,6 @@ namespace WINDF7CSharp.ChartTools
 		{
 			e.Cancel = true;
 			this.Hide();
-		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && (components != null))
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
 		}
 
 		private void InitializeComponent()
