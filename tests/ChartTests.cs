@@ -21,20 +21,6 @@ namespace Tests
 			return (T)typeof(Chart2D).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(chart);
 		}
 
-		// Answers the modal dialog once it is shown: answer runs inside its message loop.
-		static void WhenShown(Form dialog, Action answer)
-		{
-			Timer timer = new Timer { Interval = 50 };
-			timer.Tick += (s, e) =>
-			{
-				if (!dialog.Visible)
-					return;
-				timer.Dispose();
-				answer();
-			};
-			timer.Start();
-		}
-
 		static void ClickOK(Form dialog)
 		{
 			((Button)dialog.Controls["OKButton"]).PerformClick();
@@ -68,144 +54,166 @@ namespace Tests
 		[Fact]
 		public void PointsSetAreReadBack()
 		{
-			Chart2D chart = new Chart2D();
-			chart.setPoint(0, 1, 2);
-			chart.setPoint(0, 3, 4);
-			chart.setPoint(3, 5, 6);
-			chart.startDrawing();
+			Ui.Run(() =>
+			{
+				Chart2D chart = new Chart2D();
+				chart.setPoint(0, 1, 2);
+				chart.setPoint(0, 3, 4);
+				chart.setPoint(3, 5, 6);
+				chart.startDrawing();
 
-			Assert.Equal(new double[] { 3, 4 }, chart.getPoint(0, 1));
-			Assert.Equal(new double[] { 5, 6 }, chart.getPoint(3, 0));
-			Assert.Equal(2, chart.CurvePoints[0]);
-			Assert.Equal(1, chart.CurvePoints[3]);
+				Assert.Equal(new double[] { 3, 4 }, chart.getPoint(0, 1));
+				Assert.Equal(new double[] { 5, 6 }, chart.getPoint(3, 0));
+				Assert.Equal(2, chart.CurvePoints[0]);
+				Assert.Equal(1, chart.CurvePoints[3]);
+			});
 		}
 
 		[Fact]
 		public void ClearLastFollowsCounterAndClearAllEmptiesAll()
 		{
-			Chart2D chart = new Chart2D();
-			for (int k = 0; k < 3; k++)
-				chart.setPoint(k, k, k);
-			Assert.Equal(2, chart.Counter);
+			Ui.Run(() =>
+			{
+				Chart2D chart = new Chart2D();
+				for (int k = 0; k < 3; k++)
+					chart.setPoint(k, k, k);
+				Assert.Equal(2, chart.Counter);
 
-			// FormLSOffline's way of dropping curves 2 and 1.
-			if (chart.Counter == 2)
-				chart.clearLast();
-			if (chart.Counter == 1)
-				chart.clearLast();
-			Assert.Equal(0, chart.Counter);
-			Assert.Equal(new[] { 1, 0, 0 }, new[] { chart.CurvePoints[0], chart.CurvePoints[1], chart.CurvePoints[2] });
+				// FormLSOffline's way of dropping curves 2 and 1.
+				if (chart.Counter == 2)
+					chart.clearLast();
+				if (chart.Counter == 1)
+					chart.clearLast();
+				Assert.Equal(0, chart.Counter);
+				Assert.Equal(new[] { 1, 0, 0 }, new[] { chart.CurvePoints[0], chart.CurvePoints[1], chart.CurvePoints[2] });
 
-			chart.clearAll();
-			Assert.Equal(-1, chart.Counter);
-			Assert.Equal(0, chart.CurvePoints[0]);
+				chart.clearAll();
+				Assert.Equal(-1, chart.Counter);
+				Assert.Equal(0, chart.CurvePoints[0]);
+			});
 		}
 
 		[Fact]
 		public void AutoScalingIgnoresEmptySlots()
 		{
-			// Only slot 3 holds points; the empty slots must not pull 0 into the range.
-			Chart2D chart = new Chart2D();
-			chart.setPoint(3, 5, -8);
-			chart.setPoint(3, 10, -2);
-			chart.autoScaling();
+			Ui.Run(() =>
+			{
+				// Only slot 3 holds points; the empty slots must not pull 0 into the range.
+				Chart2D chart = new Chart2D();
+				chart.setPoint(3, 5, -8);
+				chart.setPoint(3, 10, -2);
+				chart.autoScaling();
 
-			Assert.Equal(5, chart.XMin);
-			Assert.Equal(11, chart.XMax);
-			Assert.Equal(-9, chart.YMin);
-			Assert.Equal(-2, chart.YMax);
+				Assert.Equal(5, chart.XMin);
+				Assert.Equal(11, chart.XMax);
+				Assert.Equal(-9, chart.YMin);
+				Assert.Equal(-2, chart.YMax);
+			});
 		}
 
 		[Fact]
 		public void CutRemovesPointsFromMouseXOn()
 		{
-			using (Form host = new Form())
+			Ui.Run(() =>
 			{
-				Chart2D chart = ShownChart(host);
-				for (int i = 0; i < 10; i++)
-					chart.setPoint(0, i, i);
-				chart.startDrawing();
-				PictureBox graph = Field<PictureBox>(chart, "GraphPBox");
+				using (Form host = new Form())
+				{
+					Chart2D chart = ShownChart(host);
+					for (int i = 0; i < 10; i++)
+						chart.setPoint(0, i, i);
+					chart.startDrawing();
+					PictureBox graph = Field<PictureBox>(chart, "GraphPBox");
 
-				// Context menu "cut curve" > curve 1, mouse at x = 5, left click, OK in FormCutDialog.
-				Call(chart, "cutCurve0_Click", null, EventArgs.Empty);
-				MoveMouse(chart, graph.Width / 2 - 1, graph.Height / 2);
-				FormCutDialog dialog = Field<FormCutDialog>(chart, "frmcutdialog");
-				WhenShown(dialog, () => ClickOK(dialog));
-				LeftClick(chart);
+					// Context menu "cut curve" > curve 1, mouse at x = 5, left click, OK in FormCutDialog.
+					Call(chart, "cutCurve0_Click", null, EventArgs.Empty);
+					MoveMouse(chart, graph.Width / 2 - 1, graph.Height / 2);
+					FormCutDialog dialog = Field<FormCutDialog>(chart, "frmcutdialog");
+					Ui.Answer(f => { ClickOK(dialog); return true; });
+					LeftClick(chart);
 
-				Assert.Equal(5, chart.CurvePoints[0]);
-				Assert.Equal(new double[] { 4, 4 }, chart.getPoint(0, 4));
-			}
+					Assert.Equal(5, chart.CurvePoints[0]);
+					Assert.Equal(new double[] { 4, 4 }, chart.getPoint(0, 4));
+				}
+			});
 		}
 
 		[Fact]
 		public void LegendNameClickRenamesCurveThroughFormName()
 		{
-			Chart2D chart = new Chart2D();
-			chart.setPoint(0, 1, 1);
-			FormName dialog = Field<FormName>(chart, "frmname");
-			WhenShown(dialog, () =>
+			Ui.Run(() =>
 			{
-				dialog.NameTextBox.Text = "Druck";
-				ClickOK(dialog);
+				Chart2D chart = new Chart2D();
+				chart.setPoint(0, 1, 1);
+				FormName dialog = Field<FormName>(chart, "frmname");
+				Ui.Answer(f =>
+				{
+					dialog.NameTextBox.Text = "Druck";
+					ClickOK(dialog);
+					return true;
+				});
+
+				Call(chart, "NameCurve0_Click", null, EventArgs.Empty);
+
+				Assert.Equal("Druck", chart.CurveNames[0]);
+				Assert.Equal("Druck", Field<Label>(chart, "NameCurve0").Text);
 			});
-
-			Call(chart, "NameCurve0_Click", null, EventArgs.Empty);
-
-			Assert.Equal("Druck", chart.CurveNames[0]);
-			Assert.Equal("Druck", Field<Label>(chart, "NameCurve0").Text);
 		}
 
 		[Fact]
 		public void LeftClickWithShowCoordinatesRaisesCoordClick()
 		{
-			using (Form host = new Form())
+			Ui.Run(() =>
 			{
-				Chart2D chart = ShownChart(host);
-				PictureBox graph = Field<PictureBox>(chart, "GraphPBox");
-				CoordClickEventArgs got = null;
-				chart.CoordClick += new CoordClickEventHandler((s, e) => got = e);
+				using (Form host = new Form())
+				{
+					Chart2D chart = ShownChart(host);
+					PictureBox graph = Field<PictureBox>(chart, "GraphPBox");
+					CoordClickEventArgs got = null;
+					chart.CoordClick += new CoordClickEventHandler((s, e) => got = e);
 
-				// Context menu "show coordinates" (its ItemClicked handler toggles the check mark).
-				Call(chart, "contextMenuStrip1_ItemClicked", null, new ToolStripItemClickedEventArgs(Field<ToolStripMenuItem>(chart, "showKoord")));
-				MoveMouse(chart, graph.Width / 2 - 1, graph.Height / 2);
-				LeftClick(chart);
+					// Context menu "show coordinates" (its ItemClicked handler toggles the check mark).
+					Call(chart, "contextMenuStrip1_ItemClicked", null, new ToolStripItemClickedEventArgs(Field<ToolStripMenuItem>(chart, "showKoord")));
+					MoveMouse(chart, graph.Width / 2 - 1, graph.Height / 2);
+					LeftClick(chart);
 
-				Assert.NotNull(got);
-				Assert.InRange(got.x, 4.8, 5.2);
-				Assert.InRange(got.y, 4.8, 5.2);
-			}
+					Assert.NotNull(got);
+					Assert.InRange(got.x, 4.8, 5.2);
+					Assert.InRange(got.y, 4.8, 5.2);
+				}
+			});
 		}
 
 		[Fact]
 		public void SavedChartLoadsBack()
 		{
-			string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-			Directory.CreateDirectory(dir);
-			string file = Path.Combine(dir, "chart.c2d");
-			try
+			Ui.Run(() =>
 			{
-				Chart2D chart = new Chart2D();
-				chart.TopTitle = "Sprungantwort";
-				chart.CurveNames[0] = "Ausgang";
-				chart.setPoint(0, 0.5, 1.25);
-				chart.setPoint(0, 2, -3);
-				Call(chart, "saveChart", file);
+				string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+				Directory.CreateDirectory(dir);
+				string file = Path.Combine(dir, "chart.c2d");
+				try
+				{
+					Chart2D chart = new Chart2D();
+					chart.TopTitle = "Sprungantwort";
+					chart.CurveNames[0] = "Ausgang";
+					chart.setPoint(0, 0.5, 1.25);
+					chart.setPoint(0, 2, -3);
+					Call(chart, "saveChart", file);
 
-				Chart2D loaded = new Chart2D();
-				Call(loaded, "loadChart", file);
+					Chart2D loaded = new Chart2D();
+					Call(loaded, "loadChart", file);
 
-				Assert.Equal("Sprungantwort", loaded.TopTitle);
-				Assert.Equal("Ausgang", loaded.CurveNames[0]);
-				Assert.Equal(2, loaded.CurvePoints[0]);
-				Assert.Equal(new double[] { 0.5, 1.25 }, loaded.getPoint(0, 0));
-				Assert.Equal(new double[] { 2, -3 }, loaded.getPoint(0, 1));
-			}
-			finally
-			{
-				Directory.Delete(dir, true);
-			}
+					Assert.Equal("Sprungantwort", loaded.TopTitle);
+					Assert.Equal("Ausgang", loaded.CurveNames[0]);
+					Assert.Equal(2, loaded.CurvePoints[0]);
+					Assert.Equal(new double[] { 0.5, 1.25 }, loaded.getPoint(0, 0));
+					Assert.Equal(new double[] { 2, -3 }, loaded.getPoint(0, 1));
+				}
+				finally
+				{
+					Directory.Delete(dir, true);
+				}
+			});
 		}
 	}
 }
