@@ -36,6 +36,8 @@ namespace Tests
 
 		static Ui()
 		{
+			// Mono's X input method support crashes now and then (XFilterEvent) as windows come and go.
+			Environment.SetEnvironmentVariable("MONO_WINFORMS_XIM_STYLE", "disabled");
 			// The UI thread must not touch this class's statics before the static constructor ends.
 			var ready = new ManualResetEvent(false);
 			Control c = null;
@@ -54,6 +56,26 @@ namespace Tests
 			t.Start();
 			ready.WaitOne();
 			marshal = c;
+			// At the end, Mono finalizes each control's drawing buffer by freeing its pixmap; a buffer
+			// dropped by a resize and not redrawn since makes that fail in the finalizer thread, and the
+			// run ends without its summary and with exit code 1. Nothing needs freeing at the end.
+			AppDomain.CurrentDomain.DomainUnload += delegate
+			{
+				marshal.Invoke((MethodInvoker)delegate
+				{
+					foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+						KeepBuffers(f);
+				});
+			};
+		}
+
+		static void KeepBuffers(Control c)
+		{
+			object buffer = typeof(Control).GetField("backbuffer", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(c);
+			if (buffer != null)
+				GC.SuppressFinalize(buffer);
+			foreach (Control child in c.Controls)
+				KeepBuffers(child);
 		}
 
 		public static void Run(Action a)
@@ -74,6 +96,7 @@ namespace Tests
 				if (f.InvokeRequired || !f.Visible || !f.Modal || seen.Contains(f))
 					continue;
 				seen.Add(f);
+				f.VisibleChanged += Forget;
 				if (f.GetType().Name == "MessageBoxForm")
 				{
 					Messages.Add(TextOf(f));
@@ -83,6 +106,17 @@ namespace Tests
 					answers.Dequeue()(f);
 				else
 					f.DialogResult = DialogResult.Cancel;
+			}
+		}
+
+		// A dialog that closes may be shown again with the same form (a file dialog keeps its form).
+		static void Forget(object sender, EventArgs e)
+		{
+			Form f = (Form)sender;
+			if (!f.Visible)
+			{
+				seen.Remove(f);
+				f.VisibleChanged -= Forget;
 			}
 		}
 
@@ -124,6 +158,11 @@ namespace Tests
 		public static bool FileDialog(Form f, string path)
 		{
 			object dialog = Get<object>(f, "owner");
+			// Mono refuses any name while the dialog stands in a missing folder (its remembered last
+			// folder may be gone), so go to the file's folder first.
+			object view = Get<object>(dialog, "mwfFileView");
+			view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) })
+				.Invoke(view, new object[] { null, System.IO.Path.GetDirectoryName(path) });
 			Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
 			Get<Button>(dialog, "openSaveButton").PerformClick();
 			return true;
