@@ -36,6 +36,8 @@ namespace Tests
 
 		static Ui()
 		{
+			// Mono's X input method support crashes now and then (XFilterEvent) as windows come and go.
+			Environment.SetEnvironmentVariable("MONO_WINFORMS_XIM_STYLE", "disabled");
 			// The UI thread must not touch this class's statics before the static constructor ends.
 			var ready = new ManualResetEvent(false);
 			Control c = null;
