@@ -251,9 +251,6 @@ namespace Tests
 			Card(main, card);
 			Ui.Get<ToolStripMenuItem>(main, "Studentcontrol1").PerformClick();
 			FormStudControl st = main.frmStudContr;
-			// Mono keeps no value in a grid's new-entry row (it reads back null), where .NET keeps what
-			// pq2DataGrid writes there; without that row the grid holds just the coefficient rows.
-			Ui.Get<DataGridView>(st, "dataGridViewControllerPar").AllowUserToAddRows = false;
 			Ui.Get<RadioButton>(st, "rbInitialXr0").Checked = true;
 			Ui.Get<TextBox>(st, "tbUoff").Text = "0";
 			Ui.Get<TextBox>(st, "tbAmp").Text = "1";

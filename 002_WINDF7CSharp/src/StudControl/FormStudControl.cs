@@ -1027,6 +1027,7 @@ namespace StudControl {
             this.tbLimitation.Text = "10";
             this.tbLimitation.Visible = false;
 
+            this.dataGridViewControllerPar.AllowUserToAddRows = false;
             this.dataGridViewControllerPar.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridViewControllerPar.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Column3,
