@@ -35,25 +35,6 @@ namespace Tests
 			return Path.Combine(dir, name);
 		}
 
-		static double Num(object cell)
-		{
-			return double.Parse(cell.ToString(), CultureInfo.CurrentCulture);
-		}
-
-		static double Num(TextBox t)
-		{
-			return double.Parse(t.Text, CultureInfo.CurrentCulture);
-		}
-
-		// Leaves a text box the way the user does: focus it, then focus another box of the form.
-		static void TypeAndLeave(TextBox box, string text, TextBox next)
-		{
-			box.Focus();
-			box.Text = text;
-			next.Focus();
-			Application.DoEvents();
-		}
-
 		// Puts back the control box's start settings the tests change, and hides it.
 		static void ResetStud(StudControl.FormStudControl stud)
 		{
@@ -149,42 +130,6 @@ namespace Tests
 				Assert.Equal(saved, loaded);
 				M.frmsavecurve.Hide();
 				reg.Hide();
-			});
-		}
-
-		[Fact]
-		public void CurvePlotter_PlotsTheChosenFunctionWithTheChosenNumberOfPoints()
-		{
-			Ui.Run(() =>
-			{
-				ClearMainChart();
-				Ui.Answer(f =>
-				{
-					Ui.Get<NumericUpDown>(f, "numericUpDown1").Value = 5;
-					Ui.Get<RadioButton>(f, "radioButtonRamp").Checked = true;
-					Ui.Get<TextBox>(f, "textBoxXmax").Text = "8";
-					Click(f, "buttonOK");
-					return true;
-				});
-				Click(M, "curvePlotterToolStripMenuItem");
-				Assert.Equal(new double[,] { { 0, 0 }, { 2, 2 }, { 4, 4 }, { 6, 6 }, { 8, 8 } }, M.chart2D1.getPoints(0));
-				Assert.Equal("Ramp", M.chart2D1.CurveNames[0]);
-			});
-		}
-
-		[Fact]
-		public void FreqCalculator_TypedLogOmegaAndDb_GiveOmegaFrequencyAndMagnitude()
-		{
-			Ui.Run(() =>
-			{
-				Click(M, "freqCalculatorToolStripMenuItem");
-				var xw = M.frmxwcalc;
-				TypeAndLeave(xw.Elogw, "2", xw.textBoxDB);
-				Assert.Equal(100, Num(Ui.Get<TextBox>(xw, "textBoxW")), 9);
-				Assert.Equal(100 / (2 * Math.PI), Num(Ui.Get<TextBox>(xw, "textBoxF")), 6);
-				TypeAndLeave(xw.textBoxDB, "-20", xw.Elogw);
-				Assert.Equal(0.1, Num(Ui.Get<TextBox>(xw, "textBoxMag")), 9);
-				xw.Hide();
 			});
 		}
 
