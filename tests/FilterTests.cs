@@ -121,6 +121,22 @@ namespace Tests
 				string saved = Path.Combine(dir, "saved.zk");
 				ClickWithFile(af, "toolStripButton_safeZK", saved);
 				Assert.Equal(new[] { "PT1 test", "0 0 1 0 2", "1 0", "0" }, File.ReadAllLines(saved));
+
+				// A dead time typed in and phi clicked at once (the box keeps the focus): -w Tt more.
+				Ui.Get<TextBox>(af, "ETz").Text = "0.5";
+				Click(af, "toolStripButton_writeP");
+				Assert.Equal(-45.0 - 0.5 * 180 / Math.PI, chart.getPoint(4, 2)[1], 6);
+				Ui.Get<TextBox>(af, "ETz").Text = "0";
+
+				// A count typed into a spinner adds or removes as many rows; the pole row stays.
+				NumericUpDown nr = Ui.Get<NumericUpDown>(af, "nr");
+				nr.Value = 3;
+				Assert.Equal(3, af.FAaktnr);
+				Assert.Equal(4, af.StringGrid1.RowCount);
+				nr.Value = 0;
+				Assert.Equal(0, af.FAaktnr);
+				Assert.Equal(1, af.StringGrid1.RowCount);
+				Assert.Equal("1", af.StringGrid1.Rows[0].Cells[1].Value);
 				Assert.Empty(Ui.Messages);
 			});
 		}
@@ -170,6 +186,15 @@ namespace Tests
 
 				Click(mesh, "OKBtn");     // Close
 				Assert.False(mesh.Visible);
+
+				// Another filter, PT1 K = 1, T = 0.5 s: Calc takes its factors.
+				ClickWithFile(af, "toolStripButton_openZK", WriteFile(TempDir(), "pt1b.zk", "PT1 b", "0 0 1 0 1", "0.5 0", "0"));
+				Click(af, "toolStripButton_mesh");
+				mesh = af.meshform;
+				Click(mesh, "button1");
+				fmag = Ui.Get<int[,]>(mesh, "Fmag");
+				Assert.Equal((int)(1 / Math.Sqrt(Math.Pow(1 + 0.5 * 3 * ds, 2) + Math.Pow(0.5 * 30 * dw, 2)) / 2 * zmax + 0.5), fmag[30, 3]);
+				Click(mesh, "OKBtn");
 				Assert.Empty(Ui.Messages);
 			});
 		}
@@ -401,6 +426,12 @@ namespace Tests
 				Assert.Equal(new[] { 0.25, 0 }, Table(zk[3])[0], new Rounded(9));
 				Assert.Equal(new[] { 1 / Math.Sqrt(2), Math.Sqrt(2) }, Table(zk[4])[0], new Rounded(9));
 				Assert.Equal("0", zk[5]);
+
+				// Save UFK before Factorize writes the coefficients just opened.
+				ClickWithFile(ufk, "TBopen", WriteFile(dir, "g.ufk", "!second", "0", "1", "3", "1", "2"));
+				savedUfk = Path.Combine(dir, "second.ufk");
+				ClickWithFile(ufk, "TBsaveufk", savedUfk);
+				Assert.Equal(new[] { "!second", "0", "1", "3", "1", "2", "0" }, File.ReadAllLines(savedUfk));
 				Assert.Empty(Ui.Messages);
 			});
 		}

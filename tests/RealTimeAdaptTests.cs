@@ -364,9 +364,12 @@ namespace Tests
 				Text(ad, "tbPulse", "10");
 				Text(ad, "tbUoff", "0");
 				Text(ad, "tbAmp", "2");
-				Ui.Get<NumericUpDown>(ad, "numericUpDown4").Value = 2;
+				// RUN takes the order of the controller design's 2PT1 model, and the spinner follows.
+				var order = Ui.Get<NumericUpDown>(ad, "numericUpDown4");
+				order.Value = 1;
 				Ui.Get<CheckBox>(ad, "cbIdentificationActive").Checked = true;
 				Press(ad, "buttonRUN");
+				Assert.Equal(2, order.Value);
 				Ui.Get<DataGridView>(ad, "dataGridViewControllerPar").Rows[0].Cells[0].Value = "1";
 				Press(ad, "buttonPQenter");
 				// RLS of order 2 finds K = 2, T1 = 0.1 s, T2 = 0.02 s (shown smaller first).

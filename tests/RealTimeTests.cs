@@ -152,6 +152,35 @@ namespace Tests
 				Ui.Pump(5000, () => Read(main, 0) > 0.9 * 3.0);
 				Click(rt, "butStop");
 				AssertWhole(Pt1Steps(grid, 1.5, Read(main, 0)));
+				// IT1 with a dead zone of 0.3 V. A restart begins from rest: 0.2 V lies in the dead
+				// zone, so the output stays 0; a 1 V input is integrated.
+				Ui.Get<TextBox>(rt, "par1").Text = "1";
+				Ui.Get<TextBox>(rt, "par3").Text = "0.3";
+				Click(rt, "rBIT1");
+				main.DACoutput(1, 0.2);
+				main.DACoutput(0, 5);
+				Click(rt, "butStart");
+				Ui.Pump(300);
+				Click(rt, "butStop");
+				Assert.Equal(0.0, Read(main, 0));
+				main.DACoutput(1, 1);
+				Click(rt, "butStart");
+				Ui.Pump(5000, () => Read(main, 0) > 0.1);
+				Click(rt, "butStop");
+				Assert.True(Read(main, 0) > 0.1, Read(main, 0).ToString());
+				// Load .fz with PT1 selected: a1 = -0.9, b1 = 0.3 at To = 20 ms is K = 3, T1 = -To / ln 0.9.
+				string fz = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".fz");
+				File.WriteAllLines(fz, new[] { "PT1", "1", "1 0", "-0.9 0.3", "0.02" });
+				Click(rt, "rBPT1");
+				Ui.Answer(f => Ui.FileDialog(f, fz));
+				Click(rt, "Bfztodf");
+				File.Delete(fz);
+				Assert.Equal(20, Ui.Get<NumericUpDown>(rt, "SpEdpT0").Value);
+				Near(3, double.Parse(Ui.Get<TextBox>(rt, "par1").Text));
+				Near(-0.02 / Math.Log(0.9), double.Parse(Ui.Get<TextBox>(rt, "par2").Text));
+				Near(-0.9, double.Parse((string)grid.Rows[1].Cells[0].Value));
+				Near(0.3, double.Parse((string)grid.Rows[1].Cells[1].Value));
+				Ui.Get<NumericUpDown>(rt, "SpEdpT0").Value = 10;
 			});
 		}
 
@@ -240,6 +269,13 @@ namespace Tests
 				Assert.Equal("3.30", Ui.Get<Label>(sh, "labelADCout").Text);
 				Assert.EndsWith(" msec", Ui.Get<Label>(sh, "labelPeriod").Text);
 				Assert.Equal(new[] { 0.02, 3.3 }, chart.getPoint(0, 2));
+				// A new To after Deactivate does not start the copying again.
+				var to = Ui.Get<NumericUpDown>(sh, "numericUpDown1");
+				to.Value = 20;
+				main.DACoutput(1, 1.1);
+				Ui.Pump(300);
+				Assert.Equal(3.3, Read(main, 0));
+				to.Value = 10;
 			});
 		}
 
@@ -403,6 +439,66 @@ namespace Tests
 				Controller(st, "rbFreecon", 0, 0, "1", 1, 0, "0.5", 2, 0, "0.25", 1, 1, "0.5", 2, 1, "0");
 				Record(st, "buttonRSR", 4);
 				Assert.Equal(new[] { 0, 1, 0.5 * 1 + 1.5, 0.5 * 2 + 1.75 }, Values(st.tBLastValuesXr.Text));
+			});
+		}
+
+		[Fact]
+		public void PidPQGivesThePidt1SetThatTheFreePidRunsWithAntiWindup()
+		{
+			Run(main =>
+			{
+				FormStudControl st = StudBox(main, Loopback);
+				Ui.Get<NumericUpDown>(st, "nudSignalIn").Value = 1;
+				main.DACoutput(1, 0);
+				Ui.Get<RadioButton>(st, "rbFreecon").Checked = true;
+				Ui.Get<ToolStripMenuItem>(main, "Calculateqi1").PerformClick();
+				FpidPQ pq = main.fpidpq;
+				Action<string, string> calc = (tv, t1) =>
+				{
+					Ui.Get<TextBox>(pq, "tBKr").Text = "2";
+					Ui.Get<TextBox>(pq, "tBTn").Text = "0.1";
+					Ui.Get<TextBox>(pq, "tBTv").Text = tv;
+					Ui.Get<TextBox>(pq, "tBT1").Text = t1;
+					Ui.Get<TextBox>(pq, "tBTo").Text = "10";
+					Click(pq, "butCalc");
+				};
+				// Tv = T1 = 0 is the Student box's Init PI.
+				calc("0", "0");
+				Ui.Get<TextBox>(st, "tbIniKr").Text = "2";
+				Ui.Get<TextBox>(st, "tBiniTn").Text = "0.1";
+				Ui.Call(st, "tbIniKr_Leave", st, EventArgs.Empty);
+				Near(double.Parse(Ui.Get<TextBox>(st, "tBiniQ0").Text), st.q0f);
+				Near(double.Parse(Ui.Get<TextBox>(st, "tBiniQ1").Text), st.q1f);
+				Assert.Equal(new[] { 0.0, 1.0, 0.0 }, new[] { st.q2f, st.p1f, st.p2f });
+				// Kr 2, Tn 0.1 s, Tv 0.05 s, T1 0.01 s, To 10 ms: a = T1/(To+T1), c = Tv/(To+T1).
+				calc("0.05", "0.01");
+				double kr = 2, r = 0.01 / 0.1, a = 0.5, c = 2.5;
+				double q0 = kr * (1 + r + c), q1 = -kr * (1 + a + a * r + 2 * c), q2 = kr * (a + c), p1 = 1 + a, p2 = -a;
+				double q0PD = kr * (1 + c), q1PD = -kr * (1 + a + 2 * c);
+				var set = new[] { q0, q1, q2, p1, p2, q0PD, q1PD, q2 };
+				var fields = new[] { st.q0f, st.q1f, st.q2f, st.p1f, st.p2f, st.q0fPD, st.q1fPD, st.q2fPD };
+				var adapt = main.frmadaptcon;
+				var fieldsAdapt = new[] { adapt.q0f, adapt.q1f, adapt.q2f, adapt.p1f, adapt.p2f, adapt.q0fPD, adapt.q1fPD, adapt.q2fPD };
+				for (int i = 0; i < set.Length; i++)
+				{
+					Near(set[i], fields[i]);
+					Near(set[i], fieldsAdapt[i]);
+				}
+				var grid = Ui.Get<DataGridView>(st, "dataGridViewControllerPar");
+				Near(q1, double.Parse((string)grid.Rows[1].Cells[0].Value));
+				Near(p2, double.Parse((string)grid.Rows[2].Cells[1].Value));
+				// Error 1 at every tick, limit 5: q0 = 7.2 is over it, so the first output is taken
+				// from the anti-windup set (q0PD = 7, clamped to 5); the next two stay within it.
+				Ui.Get<CheckBox>(pq, "cBAntiwindup").Checked = true;
+				Ui.Get<TextBox>(st, "tbLimitation").Text = "5";
+				Record(st, "buttonRSR", 4);
+				double y1 = p1 * q0PD + q0 + q1, y2 = p1 * y1 + p2 * q0PD + q0 + q1 + q2;
+				double[] xr = Values(st.tBLastValuesXr.Text);
+				Near(5, xr[1]);
+				Near(y1, xr[2], 1e-9);
+				Near(y2, xr[3], 1e-9);
+				Ui.Get<CheckBox>(pq, "cBAntiwindup").Checked = false;
+				Ui.Get<RadioButton>(st, "rbPcon").Checked = true;
 			});
 		}
 

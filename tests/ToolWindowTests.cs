@@ -175,18 +175,35 @@ namespace Tests
 		[Fact]
 		public void Scope_TextIsDrawnIntoTheMainChart_AndEnablesRedraw()
 		{
+			// 12 points "t 0.5t" in a file that ends in a new line.
+			string file = TempFile("scope.sim");
+			var pts = new double[12, 2];
+			string text = "";
+			for (int i = 0; i < 12; i++)
+			{
+				pts[i, 0] = i;
+				pts[i, 1] = 0.5 * i;
+				text += i + " " + (0.5 * i) + "\r\n";
+			}
+			File.WriteAllText(file, text);
 			Ui.Run(() =>
 			{
 				ClearMainChart();
 				M.ToolButton27ScopeF.Enabled = false;
 				Click(M, "ToolButton26Scope");
-				M.fscope.textBox2.Text = "0 1\r\n1 2.5\r\n2 3\r\n";
+				Ui.Answer(f => Ui.FileDialog(f, file));
+				Click(M.fscope, "buttonLoad");
 				Click(M.fscope, "buttonDrawScope");
-				var pts = new double[,] { { 0, 1 }, { 1, 2.5 }, { 2, 3 } };
 				Assert.Equal(pts, M.chart2D1.getPoints(0));
 				Assert.True(M.ToolButton27ScopeF.Enabled);
 				M.ToolButton27ScopeF.PerformClick();
 				Assert.Equal(pts, M.chart2D1.getPoints(1));
+				// F_Regress > Read Scope Data, Draw ident curve: one model point for each table point.
+				Click(M, "bytimefunctionLS1");
+				Click(M.fregress, "tsButReadInternalVal");
+				Click(M.fregress, "TBDrawidentcurve");
+				Assert.Equal(12, Ui.Get<Chart2D>(M.fregress, "chart2D1").CurvePoints[1]);
+				M.fregress.Hide();
 				M.fscope.Hide();
 			});
 		}

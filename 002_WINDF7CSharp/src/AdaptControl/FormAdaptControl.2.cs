@@ -918,6 +918,7 @@ namespace AdaptControl
             }
 
             mgradIdent = meinMain.fcontrdes._mgradcd;
+            numericUpDown4.Value = mgradIdent;
 
         }
 

@@ -269,7 +269,7 @@ namespace AdaptControl
         /// Rebuilds the coefficient grid for the current Ncon and fills it from the stored fields.
         /// The matching cases in buttonPQenter read the same cells back.
         /// </summary>
-        private void pq2DataGrid()
+        internal void pq2DataGrid()
         {
             int mgradDB,i;
             if (this.Ncon==6) mgradDB = this.mgradIdent + 1;

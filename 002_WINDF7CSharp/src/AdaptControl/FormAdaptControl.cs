@@ -216,7 +216,7 @@ namespace AdaptControl
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.RadioButton rb2Pcon;
         private System.Windows.Forms.RadioButton rbCascadedcon;
-        private System.Windows.Forms.RadioButton rbFreecon;
+        internal System.Windows.Forms.RadioButton rbFreecon;
         private System.Windows.Forms.RadioButton rbORcon;
         private System.Windows.Forms.RadioButton rbDBV1con;
         private System.Windows.Forms.RadioButton rbDBVcon;

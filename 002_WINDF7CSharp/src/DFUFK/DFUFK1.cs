@@ -898,6 +898,7 @@ namespace DFUFK
             this.SaveDialog1.FileName = this.ecomment.Text + ".UFK";
             if (this.SaveDialog1.ShowDialog() == DialogResult.OK)
             {
+                this.Grid2array();
                 list.Add("!" + this.ecomment.Text);
                 list.Add(Convert.ToString(this.degreem.Value));
                 list.Add(Convert.ToString(this.degreen.Value));

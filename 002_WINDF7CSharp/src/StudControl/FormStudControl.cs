@@ -41,7 +41,7 @@ namespace StudControl {
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.RadioButton rb2Pcon;
         private System.Windows.Forms.RadioButton rbCascadedcon;
-        private System.Windows.Forms.RadioButton rbFreecon;
+        internal System.Windows.Forms.RadioButton rbFreecon;
         private System.Windows.Forms.RadioButton rbORcon;
         private System.Windows.Forms.RadioButton rbDBV1con;
         private System.Windows.Forms.RadioButton rbDBVcon;
@@ -2838,7 +2838,7 @@ namespace StudControl {
         /// Resizes the grid to mgradCon rows, zeroes every cell and writes the stored coefficients
         /// of the active controller. Cells that a type does not use stay "0".
         /// </summary>
-        private void pq2DataGrid() {
+        internal void pq2DataGrid() {
             int i;
             // RowCount must come first so that rows 0..mgradCon-1 exist before they are indexed.
             dataGridViewControllerPar.RowCount = mgradCon;

@@ -29,7 +29,7 @@ namespace UScope
 		private void buttonLoad_Click(object sender, EventArgs e)
 		{
 			if (openFileDialog1.ShowDialog() == DialogResult.OK)
-				textBox2.Text = File.ReadAllText(openFileDialog1.FileName);
+				textBox2.Text = File.ReadAllText(openFileDialog1.FileName).TrimEnd('\r', '\n');
 		}
 
 		public void buttonDrawScope_Click(object sender, EventArgs e)

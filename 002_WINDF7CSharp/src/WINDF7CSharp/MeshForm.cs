@@ -675,6 +675,7 @@ namespace WINDF7CSharp
 
         private void button1_Click(object sender, EventArgs e)
         {
+            Meshform_Load(sender, e);
             calcAllFmag();
         }
 

@@ -447,6 +447,7 @@ public void copyList2AnalogFilterForm(List<string> pList)
 			{ //Einlesen der Faktoren
 				for(k=1;k<3;k++) meinMain.ConvertToDouble(StringGrid1.Rows[n-1].Cells[k].Value.ToString(), ref factor[k,n]);
 				meinMain.ConvertToDouble(EK.Text, ref FAkaf );
+				meinMain.ConvertToDouble(ETz.Text, ref FAtzaf);
 			}
 			toolStripProgressBar1.Visible =true;
 			toolStripProgressBar1.Maximum = (int) w_zahl;
@@ -613,7 +614,7 @@ public void copyList2AnalogFilterForm(List<string> pList)
 			// A new row is inserted at position nr_col_index, which keeps the real zero rows at
 			// the top of the grid. The label in cell 0 is the resource prefix followed by the
 			// row's zero-based index.
-			if(this.FAaktnr < nr.Value)
+			while(nr_col_index < nr.Value)
 			{
 				DataGridViewRow row = new DataGridViewRow();
 				string[] elements;
@@ -624,7 +625,7 @@ public void copyList2AnalogFilterForm(List<string> pList)
 			}
 			// Removal works by the label text, and it removes the row whose index equals the new
 			// count, so the highest-numbered entry goes.
-			if((this.FAaktnr > nr.Value) && (nr.Value >= 0))
+			while((nr_col_index > nr.Value) && (nr.Value >= 0))
 			{
 				nr_col_index --;
 				string Count = WINDF7CSharp.Properties.Resources.nr_string+nr_col_index.ToString();
@@ -639,8 +640,8 @@ public void copyList2AnalogFilterForm(List<string> pList)
 					}
 				}
 			}
-			// The count is taken from the row counter rather than from the spinner. A change of
-			// several units in one event still adds or removes only one row.
+			// The count is taken from the row counter, which the loops above bring to the
+			// spinner's value, so a change of several units adds or removes as many rows.
 			this.FAaktnr = nr_col_index;
 			FAwriteheadlines();
 			// The grid is sorted by its label column after every change. This keeps the rows in
@@ -664,7 +665,7 @@ public void copyList2AnalogFilterForm(List<string> pList)
 	
 			// Complex zero rows are inserted at nc_col_index, counted from the top of the grid,
 			// just like the real zeros above.
-			if(this.FAaktnc < nc.Value)
+			while(nc_col_index < nc.Value)
 			{
 				DataGridViewRow row = new DataGridViewRow();
 				string[] elements;
@@ -673,7 +674,7 @@ public void copyList2AnalogFilterForm(List<string> pList)
 				this.StringGrid1.Rows.Insert(nc_col_index, row);
 				nc_col_index ++;
 			}
-			if((this.FAaktnc > nc.Value) && (nc.Value >= 0))
+			while((nc_col_index > nc.Value) && (nc.Value >= 0))
 			{
 				nc_col_index --;
 				string Count = WINDF7CSharp.Properties.Resources.nc_string + nc_col_index.ToString();
@@ -698,7 +699,7 @@ public void copyList2AnalogFilterForm(List<string> pList)
 
 			DataGridViewRowCollection col = this.StringGrid1.Rows;
 	
-			if(this.FAaktpr < pr.Value)
+			while(pr_col_index < pr.Value)
 			{
 				DataGridViewRow row = new DataGridViewRow();
 				string[] elements;
@@ -707,7 +708,7 @@ public void copyList2AnalogFilterForm(List<string> pList)
 				this.StringGrid1.Rows.Insert(pr_col_index, row);
 				pr_col_index ++;
 			}
-			if((this.FAaktpr > pr.Value) && (pr.Value >= 0))
+			while((pr_col_index > pr.Value) && (pr.Value >= 0))
 			{
 				pr_col_index --;
 				string Count =WINDF7CSharp.Properties.Resources.pr_string+ pr_col_index.ToString();
@@ -731,7 +732,7 @@ public void copyList2AnalogFilterForm(List<string> pList)
 		{
 			DataGridViewRowCollection col = this.StringGrid1.Rows;
 	
-			if(this.FAaktpc < pc.Value)
+			while(pc_col_index < pc.Value)
 			{
 				DataGridViewRow row = new DataGridViewRow();
 				string[] elements;
@@ -740,7 +741,7 @@ public void copyList2AnalogFilterForm(List<string> pList)
 				this.StringGrid1.Rows.Insert(pc_col_index, row);
 				pc_col_index ++;
 			}
-			if((this.FAaktpc > pc.Value) && (pc.Value >= 0))
+			while((pc_col_index > pc.Value) && (pc.Value >= 0))
 			{
 				pc_col_index --;
 				string Count =WINDF7CSharp.Properties.Resources.pc_string+ pc_col_index.ToString();

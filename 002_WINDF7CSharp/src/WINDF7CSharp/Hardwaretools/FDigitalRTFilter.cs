@@ -386,9 +386,8 @@ namespace WINDF7CSharp.Hardwaretools
       sum = 0;
       meinMain.ADCinput((Int16)nudChanAD.Value, ref w);
       Dxein[1] = w;
-      // The dead zone tests dacVal0, the simulated process input, not the sample just read. A
-      // DeadZone of 0 never zeroes the sample.
-      if (Math.Abs(dacVal0) < DeadZone) Dxein[1] = 0;
+      // The dead zone tests the sample just read. A DeadZone of 0 never zeroes the sample.
+      if (Math.Abs(w) < DeadZone) Dxein[1] = 0;
       sum = DF2[0] * Dxein[1];
       for (i = 1; i <= degree; i++)
       {
@@ -456,6 +455,7 @@ namespace WINDF7CSharp.Hardwaretools
       {
         delay[i] = 0;
       }
+      sum = 0;
 
       MMTimer1.Enable();
     }
@@ -553,6 +553,7 @@ namespace WINDF7CSharp.Hardwaretools
         int n = Convert.ToInt32(lines[1]);
         degreen.Value = n;
         tetacd.Initialize();
+        rBFz.Checked = true;
         if (!(n + 4 <= lc)) MessageBox.Show(meinMain.fdigfilt.wrongfileformat);
         else
         {
@@ -572,7 +573,6 @@ namespace WINDF7CSharp.Hardwaretools
           meinMain.ConvertToDouble(lines[n + 3], ref timein);
           SpEdpT0.Text = (timein * 1000 ).ToString("G16");
         }
-        rBFz.Checked = true;
         double k = 0, t1 = 0, t2 = 0;
         string typ = "";
         string txt = "";

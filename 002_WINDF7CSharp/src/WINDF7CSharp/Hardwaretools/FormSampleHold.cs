@@ -141,7 +141,8 @@ namespace WINDF7CSharp.Hardwaretools
         {
             this.MMTimer1.Disable();
             this.MMTimer1.Interval = (uint)this.numericUpDown1.Value;
-            this.MMTimer1.Enable();
+            if (this.timerDisplay.Enabled)
+                this.MMTimer1.Enable();
             this.t0rtc = (double)(double)this.numericUpDown1.Value * 0.001;
         }
 
