@@ -334,9 +334,9 @@ namespace ChartTool
                     // startDrawing. realTimeChart is the variant that refreshes after each point.
                     Curve0X.Add(x);                                  
                     Curve0Y.Add(y);
-                    // Records the slot last written to, not the number of curves. Writing to slot
-                    // 2 and then slot 0 leaves 0, so clearLast would then clear slot 0.
-                    curveCount = 0;
+                    // Does not lower the counter. Writing to slot 2 and then slot 0 leaves 2, so
+                    // clearLast still starts at slot 2.
+                    curveCount = Math.Max(curveCount, 0);
                     NameCurve0.Text = CurveNames[0];
                     ColorCurve0.BackColor = ColorPen0;
                     cutCurve0.Text = CurveNames[0];
@@ -356,7 +356,7 @@ namespace ChartTool
                 case 1:
                     Curve1X.Add(x);
                     Curve1Y.Add(y);
-                    curveCount = 1;
+                    curveCount = Math.Max(curveCount, 1);
                     NameCurve1.Text = CurveNames[1];
                     ColorCurve1.BackColor = ColorPen1;
                     cutCurve1.Text = CurveNames[1];
@@ -374,7 +374,7 @@ namespace ChartTool
                 case 2:
                     Curve2X.Add(x);
                     Curve2Y.Add(y);
-                    curveCount = 2;
+                    curveCount = Math.Max(curveCount, 2);
                     NameCurve2.Text = CurveNames[2];
                     ColorCurve2.BackColor = ColorPen2;
                     cutCurve2.Text = CurveNames[2];
@@ -393,7 +393,7 @@ namespace ChartTool
                 case 3:
                     Curve3X.Add(x);
                     Curve3Y.Add(y);
-                    curveCount = 3;
+                    curveCount = Math.Max(curveCount, 3);
                     NameCurve3.Text = CurveNames[3];
                     ColorCurve3.BackColor = ColorPen3;
                     cutCurve3.Text = CurveNames[3];
@@ -411,7 +411,7 @@ namespace ChartTool
                 case 4:
                     Curve4X.Add(x);
                     Curve4Y.Add(y);
-                    curveCount = 4;
+                    curveCount = Math.Max(curveCount, 4);
                     NameCurve4.Text = CurveNames[4];
                     ColorCurve4.BackColor = ColorPen4;
                     cutCurve4.Text = CurveNames[4];
@@ -430,7 +430,7 @@ namespace ChartTool
                 case 5:
                     Curve5X.Add(x);
                     Curve5Y.Add(y);
-                    curveCount = 5;
+                    curveCount = Math.Max(curveCount, 5);
                     NameCurve5.Text = CurveNames[5];
                     ColorCurve5.BackColor = ColorPen5;
                     cutCurve5.Text = CurveNames[5];
@@ -449,7 +449,7 @@ namespace ChartTool
                 case 6:
                     Curve6X.Add(x);
                     Curve6Y.Add(y);
-                    curveCount = 6;
+                    curveCount = Math.Max(curveCount, 6);
                     NameCurve6.Text = CurveNames[6];
                     ColorCurve6.BackColor = ColorPen6;
                     cutCurve6.Text = CurveNames[6];
@@ -469,7 +469,7 @@ namespace ChartTool
                 case 7:
                     Curve7X.Add(x);
                     Curve7Y.Add(y);
-                    curveCount = 7;
+                    curveCount = Math.Max(curveCount, 7);
                     NameCurve7.Text = CurveNames[7];
                     ColorCurve7.BackColor = ColorPen7;
                     cutCurve7.Text = CurveNames[7];
@@ -488,7 +488,7 @@ namespace ChartTool
                 case 8:
                     Curve8X.Add(x);
                     Curve8Y.Add(y);
-                    curveCount = 8;
+                    curveCount = Math.Max(curveCount, 8);
                     NameCurve8.Text = CurveNames[8];
                     ColorCurve8.BackColor = ColorPen8;
                     cutCurve8.Text = CurveNames[8];
@@ -506,7 +506,7 @@ namespace ChartTool
                 case 9:
                     Curve9X.Add(x);
                     Curve9Y.Add(y);
-                    curveCount = 9;
+                    curveCount = Math.Max(curveCount, 9);
                     NameCurve9.Text = CurveNames[9];
                     ColorCurve9.BackColor = ColorPen9;
                     cutCurve9.Text = CurveNames[9];
@@ -541,7 +541,7 @@ namespace ChartTool
                 case 0:
                     Curve0X.Add(x);
                     Curve0Y.Add(y);
-                    curveCount = 0;
+                    curveCount = Math.Max(curveCount, 0);
                     NameCurve0.Text = CurveNames[0];
                     ColorCurve0.BackColor = ColorPen0;
                     cutCurve0.Text = CurveNames[0];
@@ -561,7 +561,7 @@ namespace ChartTool
                 case 1:
                     Curve1X.Add(x);
                     Curve1Y.Add(y);
-                    curveCount = 1;
+                    curveCount = Math.Max(curveCount, 1);
                     NameCurve1.Text = CurveNames[1];
                     ColorCurve1.BackColor = ColorPen1;
                     cutCurve1.Text = CurveNames[1];
@@ -579,7 +579,7 @@ namespace ChartTool
                 case 2:
                     Curve2X.Add(x);
                     Curve2Y.Add(y);
-                    curveCount = 2;
+                    curveCount = Math.Max(curveCount, 2);
                     NameCurve2.Text = CurveNames[2];
                     ColorCurve2.BackColor = ColorPen2;
                     cutCurve2.Text = CurveNames[2];
@@ -598,7 +598,7 @@ namespace ChartTool
                 case 3:
                     Curve3X.Add(x);
                     Curve3Y.Add(y);
-                    curveCount = 3;
+                    curveCount = Math.Max(curveCount, 3);
                     NameCurve3.Text = CurveNames[3];
                     ColorCurve3.BackColor = ColorPen3;
                     cutCurve3.Text = CurveNames[3];
@@ -616,7 +616,7 @@ namespace ChartTool
                 case 4:
                     Curve4X.Add(x);
                     Curve4Y.Add(y);
-                    curveCount = 4;
+                    curveCount = Math.Max(curveCount, 4);
                     NameCurve4.Text = CurveNames[4];
                     ColorCurve4.BackColor = ColorPen4;
                     cutCurve4.Text = CurveNames[4];
@@ -635,7 +635,7 @@ namespace ChartTool
                 case 5:
                     Curve5X.Add(x);
                     Curve5Y.Add(y);
-                    curveCount = 5;
+                    curveCount = Math.Max(curveCount, 5);
                     NameCurve5.Text = CurveNames[5];
                     ColorCurve5.BackColor = ColorPen5;
                     cutCurve5.Text = CurveNames[5];
@@ -654,7 +654,7 @@ namespace ChartTool
                 case 6:
                     Curve6X.Add(x);
                     Curve6Y.Add(y);
-                    curveCount = 6;
+                    curveCount = Math.Max(curveCount, 6);
                     NameCurve6.Text = CurveNames[6];
                     ColorCurve6.BackColor = ColorPen6;
                     cutCurve6.Text = CurveNames[6];
@@ -673,7 +673,7 @@ namespace ChartTool
                 case 7:
                     Curve7X.Add(x);
                     Curve7Y.Add(y);
-                    curveCount = 7;
+                    curveCount = Math.Max(curveCount, 7);
                     NameCurve7.Text = CurveNames[7];
                     ColorCurve7.BackColor = ColorPen7;
                     cutCurve7.Text = CurveNames[7];
@@ -692,7 +692,7 @@ namespace ChartTool
                 case 8:
                     Curve8X.Add(x);
                     Curve8Y.Add(y);
-                    curveCount = 8;
+                    curveCount = Math.Max(curveCount, 8);
                     NameCurve8.Text = CurveNames[8];
                     ColorCurve8.BackColor = ColorPen8;
                     cutCurve8.Text = CurveNames[8];
@@ -710,7 +710,7 @@ namespace ChartTool
                 case 9:
                     Curve9X.Add(x);
                     Curve9Y.Add(y);
-                    curveCount = 9;
+                    curveCount = Math.Max(curveCount, 9);
                     NameCurve9.Text = CurveNames[9];
                     ColorCurve9.BackColor = ColorPen9;
                     cutCurve9.Text = CurveNames[9];
@@ -1302,8 +1302,8 @@ namespace ChartTool
                 // harmless because the value per row index is always the same.
                 dataGridView1.Rows[i].HeaderCell.Value = (i + 1).ToString();
 
-                // "g6" shows at most six significant digits. Editing a Y cell writes the displayed
-                // text back, so a value like 1.23456789 becomes 1.23457 once its row is validated.
+                // "g6" shows at most six significant digits. A Y cell is written back only when its
+                // text differs from this display text, so an unedited value keeps its precision.
                 dataGridView1[0, i].Value = Curve0X[i].ToString("g6");
                 dataGridView1[1, i].Value = Curve0Y[i].ToString("g6");
             }
@@ -1423,62 +1423,60 @@ namespace ChartTool
         private void dataGridView1_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
             //Wenn an den y-Spalten etwas geändert wird, replace-Methode auslösen
-            double newValue = 0;
-
             // Only the odd (Y) columns are written back; the X columns are read-only. The RowIndex
             // guard skips rows past this curve's end, which exist only because another curve is
             // longer.
             if (e.ColumnIndex == 1 && e.RowIndex < Curve0Y.Count)
             {
-                newValue = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value); 
-                Curve0Y.Replace(e.RowIndex, newValue);
+                replaceFromCell(Curve0Y, e.RowIndex, e.ColumnIndex);
             }
             if (e.ColumnIndex == 3 && e.RowIndex < Curve1Y.Count)
             {
-                newValue = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value); 
-                Curve1Y.Replace(e.RowIndex, newValue);
+                replaceFromCell(Curve1Y, e.RowIndex, e.ColumnIndex);
             }
             if (e.ColumnIndex == 5 && e.RowIndex < Curve2Y.Count)
             {
-                newValue = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value); 
-                Curve2Y.Replace(e.RowIndex, newValue);
+                replaceFromCell(Curve2Y, e.RowIndex, e.ColumnIndex);
             }
             if (e.ColumnIndex == 7 && e.RowIndex < Curve3Y.Count)
             {
-                newValue = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value); 
-                Curve3Y.Replace(e.RowIndex, newValue);
+                replaceFromCell(Curve3Y, e.RowIndex, e.ColumnIndex);
             }
             if (e.ColumnIndex == 9 && e.RowIndex < Curve4Y.Count)
             {
-                newValue = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value); 
-                Curve4Y.Replace(e.RowIndex, newValue);
+                replaceFromCell(Curve4Y, e.RowIndex, e.ColumnIndex);
             }
             if (e.ColumnIndex == 11 && e.RowIndex < Curve5Y.Count)
             {
-                newValue = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-                Curve5Y.Replace(e.RowIndex, newValue);
+                replaceFromCell(Curve5Y, e.RowIndex, e.ColumnIndex);
             }
             if (e.ColumnIndex == 13 && e.RowIndex < Curve6Y.Count)
             {
-                newValue = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-                Curve6Y.Replace(e.RowIndex, newValue);
+                replaceFromCell(Curve6Y, e.RowIndex, e.ColumnIndex);
             }
             if (e.ColumnIndex == 15 && e.RowIndex < Curve7Y.Count)
             {
-                newValue = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-                Curve7Y.Replace(e.RowIndex, newValue);
+                replaceFromCell(Curve7Y, e.RowIndex, e.ColumnIndex);
             }
             if (e.ColumnIndex == 17 && e.RowIndex < Curve8Y.Count)
             {
-                newValue = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-                Curve8Y.Replace(e.RowIndex, newValue);
+                replaceFromCell(Curve8Y, e.RowIndex, e.ColumnIndex);
             }
             if (e.ColumnIndex == 19 && e.RowIndex < Curve9Y.Count)
             {
-                newValue = Convert.ToDouble(dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
-                Curve9Y.Replace(e.RowIndex, newValue);
+                replaceFromCell(Curve9Y, e.RowIndex, e.ColumnIndex);
             }
             GraphPBox.Invalidate();             //Grafik neuzeichnen
+        }
+
+        //Zellwert übernehmen, wenn geändert und gültig
+        private void replaceFromCell(CurveList.KoordList list, int row, int col)
+        {
+            object cell = dataGridView1.Rows[row].Cells[col].Value;
+            string text = cell == null ? "" : cell.ToString();
+            double value;
+            if (text != list[row].ToString("g6") && double.TryParse(text, out value))
+                list.Replace(row, value);
         }
         #endregion Methoden DataGridView
 
@@ -2047,12 +2045,22 @@ namespace ChartTool
             //Scalingform öffnen und Rückgabewerte in die entsprechenden Variablen stopfen
             if (frmscaling.ShowDialog() == DialogResult.OK)
             {
-                xGap = Convert.ToDouble(frmscaling.XGaptextBox.Text);
-                xMax = Convert.ToDouble(frmscaling.XMaxtextBox.Text);
-                xMin = Convert.ToDouble(frmscaling.XMintextBox.Text);
-                yGap = Convert.ToDouble(frmscaling.YGaptextBox.Text);
-                yMax = Convert.ToDouble(frmscaling.YMaxtextBox.Text);
-                yMin = Convert.ToDouble(frmscaling.YMintextBox.Text);
+                double newXGap, newXMax, newXMin, newYGap, newYMax, newYMin;
+                if (double.TryParse(frmscaling.XGaptextBox.Text, out newXGap)
+                    && double.TryParse(frmscaling.XMaxtextBox.Text, out newXMax)
+                    && double.TryParse(frmscaling.XMintextBox.Text, out newXMin)
+                    && double.TryParse(frmscaling.YGaptextBox.Text, out newYGap)
+                    && double.TryParse(frmscaling.YMaxtextBox.Text, out newYMax)
+                    && double.TryParse(frmscaling.YMintextBox.Text, out newYMin)
+                    && newXGap > 0 && newYGap > 0)
+                {
+                    xGap = newXGap;
+                    xMax = newXMax;
+                    xMin = newXMin;
+                    yGap = newYGap;
+                    yMax = newYMax;
+                    yMin = newYMin;
+                }
                 AxisPBox.Invalidate();
                 GraphPBox.Invalidate();
             }
@@ -2167,7 +2175,7 @@ namespace ChartTool
         public void autoScaling()
         {
             // Runs only when at least one curve slot was written. curveCount is the index of the
-            // last slot written, not a count.
+            // highest slot written, not a count.
             if (curveCount >= 0)
             {
                 //temporäre Hilfwerte
@@ -3369,8 +3377,8 @@ namespace ChartTool
             System.IO.StreamReader sr = new System.IO.StreamReader(filePath);
             if (sr != null)
             {
-                // The stored index is overwritten by every setPoint call below, so after loading
-                // it holds the last slot filled.
+                // setPoint below only raises the stored index, so after loading it holds the
+                // highest slot filled.
                 curveCount = Convert.ToInt32(sr.ReadLine());
                 topTitle = sr.ReadLine();
                 bottomTitle = sr.ReadLine();
@@ -3976,7 +3984,7 @@ namespace ChartTool
         [System.ComponentModel.Category("Kurvenzähler")]
         public int Counter
         {
-            // -1 means no slot was written. Otherwise it is the index of the last slot written.
+            // -1 means no slot was written. Otherwise it is the index of the highest slot written.
             get { return curveCount; }
         }
 
