@@ -17,10 +17,11 @@ namespace AConInfo
         }
 
         /// <summary>
-        /// The form is hidden instead of closed, so the same instance can be shown again.
+        /// When the user closes it, the form is hidden instead of closed, so the same instance can be shown again.
         /// </summary>
         private void FromAControlInfo_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             Hide();
         }
