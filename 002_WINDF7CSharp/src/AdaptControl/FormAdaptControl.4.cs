@@ -622,7 +622,7 @@ namespace AdaptControl
 				tw= t1*t2/(t1-t2)*Math.Log(t1/t2);
 			else
 				tw=1E100;
-			h=Convert.ToInt32(tw/T0);
+			h=Convert.ToInt32(Math.Min(tw/T0,(double)numH.Maximum));
 			numH.Value=h;
 		}
 		private void rb2PT1_CheckedChanged(object sender, System.EventArgs e)
