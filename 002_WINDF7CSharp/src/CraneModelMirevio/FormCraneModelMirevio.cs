@@ -24,6 +24,7 @@ namespace CraneModelMirevio
                     cxinV, cpendpospt1, Pend6Uhr, Pend12Uhr, winkel;
 
         bool crun = false, cStart = false;
+        bool cPend6Set = false, cPend12Set = false;
         double cPendymax = 9.9, cPendymin = -9.9;
         Stopwatch stopwatch1 = new Stopwatch();
 
@@ -394,11 +395,10 @@ namespace CraneModelMirevio
         // Regelung 
         void cinit()  // Initialisierung
         {
-            // These are default calibration voltages. Because cinit runs every tick while crun is
-            // false, they overwrite any values accepted with the calibration buttons until a run
-            // starts.
-            Pend6Uhr = 8.31;
-            Pend12Uhr = 2.86;
+            // These are default calibration voltages. They apply only until the matching point
+            // has been accepted with the calibration buttons.
+            if (!cPend6Set) Pend6Uhr = 8.31;
+            if (!cPend12Set) Pend12Uhr = 2.86;
 
             cPendxrmin = -10.0;    // Geschwindigkeitslimit DA: -10V
             cPendxrmax = 10.0;     // Geschwindigkeitslimit DA:  10V
@@ -480,12 +480,14 @@ namespace CraneModelMirevio
             // so the order is 12 first, then 6.
             winkel = cinputy();
             Pend12Uhr = winkel;
+            cPend12Set = true;
         }
 
         private void buttonAccept6Clock_Click(object sender, System.EventArgs e)
         {
             winkel = cinputy();
             Pend6Uhr = winkel;
+            cPend6Set = true;
             buttonAccept6Clock.Visible = false;
         }
 
