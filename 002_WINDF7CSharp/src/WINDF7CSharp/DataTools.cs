@@ -30,7 +30,7 @@ namespace WINDF7CSharp
   // Lines of two characters or fewer give -1, so callers must not use val after that result.
   if (txt.Length>2)
   {
-   while (txt.Substring(k,1) == sc) k++;
+   while (k < txt.Length && txt.Substring(k,1) == sc) k++;
    a = k;
    lxx = k+1;
    // Runs of repeated separators act as one, so "1  2" with a space separator gives two fields,
@@ -119,7 +119,7 @@ namespace WINDF7CSharp
 			
 			if (glass > 0)
 			{
-                while (text[anzzahl0-1].Length < 3) anzzahl0--;
+                while (anzzahl0 > 0 && text[anzzahl0-1].Length < 3) anzzahl0--;
                 int ignoreLines = LO.IgnoreFirstLines;
                 if (anzzahl0 > ignoreLines) anzzahl0 -= ignoreLines; else return 3;
 
@@ -192,9 +192,8 @@ namespace WINDF7CSharp
 
             if (glass > 0)
 			{
-                // Only one short trailing line is dropped here, and an empty TextBox makes the
-                // index -1 and throws.
-                if (text[anzzahl0-1].Length < 3) anzzahl0--;
+                // Only one short trailing line is dropped here.
+                if (anzzahl0 > 0 && text[anzzahl0-1].Length < 3) anzzahl0--;
                 int ignoreLines = LO.IgnoreFirstLines;
                 if (anzzahl0 > ignoreLines) anzzahl0 -= ignoreLines; else return 3;
 
@@ -206,6 +205,7 @@ namespace WINDF7CSharp
 				for(j = 0; j<anzzahl0; j++)
 				{
 					k = Str2NString(text[j + ignoreLines],ref val,LO.separator);
+					if (glass > (k - 1)) { LO.nbofpointslastcurve--; continue; }
 					ConvertToDouble(val[0],ref x);
 					x-=d;
                     if (LO.XaxisLog && x>0) x = Math.Log10(2.0*Math.PI*x);
@@ -258,10 +258,10 @@ namespace WINDF7CSharp
 					for(j=0; j<nb; j++)
 					{
 						chmm.progress = j;
-						x = data [j, 0];
+						x = data [j + ignoreLines, 0];
 						x -= d;
                         if (LO.XaxisLog && x > 0) x = Math.Log10(2.0 * Math.PI * x);
-						y = data [j, 1];
+						y = data [j + ignoreLines, 1];
 						y= f*(y-o);
 						if (LO.phasewrap == "90") // range: +90 to -270 deg
 						{
