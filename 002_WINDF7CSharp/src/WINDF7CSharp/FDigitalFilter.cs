@@ -227,6 +227,8 @@ namespace WINDF7CSharp
             {
                 this.dataGridView1.Rows.Insert((int)this.degreen.Value, 1);
                 this.dataGridView1.Rows[this.dataGridView1.RowCount - 1].Cells[0].Value = this.coeff + " " + this.degreen.Value.ToString();
+                this.dataGridView1.Rows[this.dataGridView1.RowCount - 1].Cells[1].Value = "0";
+                this.dataGridView1.Rows[this.dataGridView1.RowCount - 1].Cells[2].Value = "0";
             }
             else
             {
