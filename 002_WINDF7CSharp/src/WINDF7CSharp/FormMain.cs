@@ -233,9 +233,9 @@ namespace WINDF7CSharp
 			// The InitializeComponent() call is required for Windows Forms designer support.
 			//
 			InitializeComponent();
-			// A fresh PrinterSettings replaces the dialog's settings before any print dialog runs.
+			// The dialog shares the print document's PrinterSettings before any print dialog runs.
 			// The PrintRange and page bounds read later come from this object.
-			this.printDialog1.PrinterSettings=new System.Drawing.Printing.PrinterSettings();
+			this.printDialog1.PrinterSettings=this.printDocument1.PrinterSettings;
 			// Every tool form that takes this FormMain as an argument can call back into it, for
 			// example reuterOK or ADCinput. For that reason these forms are created here, after
 			// InitializeComponent, because chart2D1 and the menus must already exist.
