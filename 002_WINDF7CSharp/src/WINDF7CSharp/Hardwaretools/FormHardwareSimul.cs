@@ -445,17 +445,17 @@ using WINDF7CSharp.Hardwaretools;
                 }
             }
             /// <summary>
-            /// Only rows 0..degree are read, and DF1[0] is never used. A null cell makes ToString
-            /// throw.
+            /// Only rows 0..degree are read, and DF1[0] is never used. An empty cell reads as
+            /// zero.
             /// </summary>
             private void ReadDataGridToFilter()
             {
 
-                meinMain.ConvertToDouble(dataGridView1.Rows[0].Cells[1].Value.ToString(), ref DF2[0]);
+                meinMain.ConvertToDouble((dataGridView1.Rows[0].Cells[1].Value ?? "0").ToString(), ref DF2[0]);
                 for (int i = 1; i <= degreen.Value; i++)
                 {
-                    meinMain.ConvertToDouble(dataGridView1.Rows[i].Cells[0].Value.ToString(), ref DF1[i]);
-                    meinMain.ConvertToDouble(dataGridView1.Rows[i].Cells[1].Value.ToString(), ref DF2[i]);
+                    meinMain.ConvertToDouble((dataGridView1.Rows[i].Cells[0].Value ?? "0").ToString(), ref DF1[i]);
+                    meinMain.ConvertToDouble((dataGridView1.Rows[i].Cells[1].Value ?? "0").ToString(), ref DF2[i]);
                 }
                 butWriteToProcess.Visible = false;
 
