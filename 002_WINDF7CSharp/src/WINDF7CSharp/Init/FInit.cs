@@ -11,7 +11,7 @@ namespace WINDF7CSharp.Init
 
         /// <summary>
         /// initpath.txt is resolved against the working directory. Its first line becomes the
-        /// source path, and everything after it, line breaks included, becomes the destination.
+        /// source path, and its second line becomes the destination.
         /// </summary>
         public FInit()
         {
@@ -21,7 +21,7 @@ namespace WINDF7CSharp.Init
                 using (System.IO.StreamReader sr = new System.IO.StreamReader("initpath.txt"))
                 {
                     tBSource.Text = sr.ReadLine();
-                    tBDest.Text = sr.ReadToEnd();
+                    tBDest.Text = sr.ReadLine();
                 }
             }
         }
