@@ -511,7 +511,8 @@ namespace WINDF7CSharp
                     FValMax[n1] = 8000;
                 }
 
-            initKK();    //memory grafic
+            try { initKK(); }    //memory grafic
+            catch (FormatException) { MessageBox.Show("Please enter valid numbers in all fields."); return; }
             // Zeichne das Koordinatenkreuz
             koordinatenkreuz();
 
@@ -669,14 +670,16 @@ namespace WINDF7CSharp
 
         private void vert_eye_ValueChanged(object sender, EventArgs e)
         {
-            initKK();
+            try { initKK(); }
+            catch (FormatException) { MessageBox.Show("Please enter valid numbers in all fields."); return; }
             koordinatenkreuz();
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
             Meshform_Load(sender, e);
-            calcAllFmag();
+            try { calcAllFmag(); }
+            catch (FormatException) { MessageBox.Show("Please enter valid numbers in all fields."); }
         }
 
         private void OKBtn_Click(object sender, EventArgs e)
