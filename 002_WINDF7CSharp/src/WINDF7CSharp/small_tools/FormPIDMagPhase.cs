@@ -15,6 +15,7 @@ namespace WINDF7CSharp.small_tools
         {
             InitializeComponent();
             meinMain = m;
+            Ewstart_Leave(this, EventArgs.Empty);
         }
 
         private void labelMag_Click(object sender, EventArgs e)
@@ -376,7 +377,7 @@ namespace WINDF7CSharp.small_tools
         private GroupBox groupBox2;
         private FormMain meinMain;
         /// <summary>
-        /// Stays 0 until a frequency field is left or confirmed, even though Ewstart shows 0.01.
+        /// Taken from Ewstart at construction and updated whenever a frequency field is left or confirmed.
         /// </summary>
         private double Dw_start;
     }
