@@ -718,7 +718,7 @@ namespace ZPR
       Edit10Tz.Text = _tz.ToString("G6");
       // w is the model value at toff, the level that B1Recomp later uses to find toff again.
       _wo = xsa(toff);
-      Edit11.Text = _wo.ToString("G6");
+      Edit11.Text = (_wo + offs).ToString("G6");
       resetchangeflag();
       // The identified curve is drawn only after success and only when a measured or simulated
       // curve exists to share its time grid.
@@ -753,6 +753,12 @@ namespace ZPR
       meinMain.ConvertToDouble(Edoffs.Text, ref offs);
 
       this._wo = _wo - offs;
+      // w must lie between the offset and K times B, otherwise the model never reaches it.
+      if ((this._wo < 0.0) || (this._wo >= ks))
+      {
+        setchangeflag();
+        return;
+      }
       // Huge switching times make xsa a pure step response while toff is searched: toff is where
       // it first reaches w.
       toff = (1.0E+10);
