@@ -214,7 +214,7 @@ namespace idregress
                 Uoffs = par[5]; Tdel = par[6];
                 if (t < Tdel)
                 {
-                    f = Uoffs; abl[1] = 0; abl[2] = 0; abl[3] = 0; abl[4] = 0; abl[5] = 1;
+                    f = Uoffs; abl[1] = 0; abl[2] = 0; abl[3] = 0; abl[4] = 0; abl[5] = 1; abl[6] = 0;
                 }
                 else
                 {
@@ -265,7 +265,7 @@ namespace idregress
                     f = K * b + Uoffs;
 
                     abl[1] = b;
-                    abl[2] = K * ews * wa * ((1/(1-R*R) * R - w0*t) * s_phi - c_phi * t * R);
+                    abl[2] = K * ews * wa * ((1/(1-R*R) * R - w0*t) * s_phi - c_phi * t * R * wa);
                     abl[3] = K * ews * ((1/zeta - wa * R * t)*s_phi + wa * c_phi * zeta * t );
                     abl[4] = 1;
                     abl[5] = K * wa * ews * (R*w0*s_phi - c_phi * wpsi);
