@@ -669,22 +669,22 @@ namespace idregress
                     }
                     else
                     {
-                        // If the inversion fails, grad is used as the step direction instead.
+                        // If the inversion fails, the negative of grad is used as the step direction instead.
                         for (k = 1; k <= anzparam; ++k)
                         {
                             grad[k] = -2 * q[k];
-                            embda[k] = grad[k];
+                            embda[k] = -grad[k];
                         }
                     }
                     pids = 0;
                     // pids is the dot product of grad and the step. When it is positive, the step
-                    // is replaced by grad.
+                    // is replaced by the negative of grad.
                     for (k = 1; k <= anzparam; ++k) pids = pids + grad[k] * embda[k];
                     if (pids > 0)
                     {
                         for (k = 1; k <= anzparam; ++k)
                         {
-                            embda[k] = grad[k];
+                            embda[k] = -grad[k];
                         }
                     }
 
