@@ -264,11 +264,10 @@ namespace ChartTool
 		}
 		void DoubleGapbutton_Click(object sender, EventArgs e)
 		{
-			double xg = Convert.ToDouble( XGaptextBox.Text ) / 2;
-			XGaptextBox.Text = xg.ToString();
-			// Y is halved only after X succeeded; if Y fails to parse, X is already halved.
-			double yg = Convert.ToDouble( YGaptextBox.Text ) / 2;
-			YGaptextBox.Text = yg.ToString();
+			// A box whose text is not a number is left as it is.
+			double xg, yg;
+			if (double.TryParse( XGaptextBox.Text, out xg )) XGaptextBox.Text = (xg / 2).ToString();
+			if (double.TryParse( YGaptextBox.Text, out yg )) YGaptextBox.Text = (yg / 2).ToString();
 		}
 		void Abbruchbutton_Click(object sender, EventArgs e)
 		{
