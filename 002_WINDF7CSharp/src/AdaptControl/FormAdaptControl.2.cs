@@ -741,6 +741,7 @@ namespace AdaptControl
             {
                 MMTimer1.Disable();
             }
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Disable Realtime window if form is activated
             e.Cancel = true;
             this.Visible = false;

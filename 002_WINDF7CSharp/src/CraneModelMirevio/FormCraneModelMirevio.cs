@@ -114,6 +114,7 @@ namespace CraneModelMirevio
         private void FormCraneModelMirevio_FormClosing(object sender, FormClosingEventArgs e)
         {
             MMTimer1.Disable();
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancelling the close keeps the form instance alive for the next time it is shown.
             e.Cancel = true;
             this.Visible = false;

@@ -1010,6 +1010,7 @@ namespace DFUFK
         /// </summary>
         private void DFUFK1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             Visible = false;
         }

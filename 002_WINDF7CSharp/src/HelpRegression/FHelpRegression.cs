@@ -21,6 +21,7 @@ namespace HelpRegression
 
 		private void FHelpRegression_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			this.Hide();
 		}

@@ -34,6 +34,7 @@ namespace RealTimerDevice
 
 		private void FormRTdevice_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			this.Hide();
 		}

@@ -2461,6 +2461,7 @@ namespace StudControl {
             if (MMTimer1.Enabled) {
                 MMTimer1.Disable();
             }
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancelling the close keeps this instance alive for reuse.
             e.Cancel = true;
             this.Visible = false;

@@ -64,6 +64,7 @@ namespace UScope
 
 		private void FScope_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			this.Hide();
 		}

@@ -45,6 +45,7 @@ namespace WINDF7CSharp
 
 		private void FContrdes_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			this.Hide();
 		}

@@ -533,6 +533,7 @@ namespace WINDF7CSharp
         
         private void FDigitalFilter_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancelling the close keeps the form and its timer objects alive. The real-time timer
             // is not stopped here.
             e.Cancel = true;

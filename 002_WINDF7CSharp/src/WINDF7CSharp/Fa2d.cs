@@ -800,6 +800,7 @@ namespace WINDF7CSharp
 
         private void Fa2d_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // wird ausgelöst bevor das Programm / Fenster geschlossen wird
             // kein Schließen des Fensters mehr durch Selbstklick möglich
             e.Cancel = true;

@@ -88,6 +88,7 @@ namespace WINDF7CSharp
 
 		private void FormGPA_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			this.Hide();
 		}

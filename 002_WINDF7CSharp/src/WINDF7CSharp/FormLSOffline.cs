@@ -1771,6 +1771,7 @@ namespace WINDF7CSharp
 		/// </summary>
 		private void FormLSOffline_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			this.Hide();
 		}

@@ -184,6 +184,7 @@ namespace WINDF7CSharp
 
         private void FormNI_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancelling the close and hiding keeps this instance and its board state alive, so
             // the main window can still call InputNI and OutputNI after the user closes the
             // window.

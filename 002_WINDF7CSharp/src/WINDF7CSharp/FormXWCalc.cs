@@ -62,6 +62,7 @@ namespace WINDF7CSharp
 
 		private void FormXWCalc_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			this.Hide();
 		}

@@ -53,6 +53,7 @@ namespace WINDF7CSharp
 
 		private void FpidPQ_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			this.Hide();
 		}

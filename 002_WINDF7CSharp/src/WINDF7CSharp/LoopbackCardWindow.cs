@@ -37,6 +37,7 @@ namespace WINDF7CSharp
 
 		private void LoopbackCardWindow_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			// Hiding keeps the window alive, so its input and output methods stay callable.
 			e.Cancel = true;
 			this.Hide();

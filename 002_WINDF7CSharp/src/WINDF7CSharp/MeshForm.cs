@@ -361,6 +361,7 @@ namespace WINDF7CSharp
 
         private void Meshform_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Closing only hides the form, so the same instance, with its grid and settings, is
             // reused when it is shown again.
             e.Cancel = true;

@@ -17,6 +17,7 @@ namespace WINDF7CSharp
 
 		private void PlainToolWindow_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			this.Hide();
 		}

@@ -801,6 +801,7 @@ public void copyList2AnalogFilterForm(List<string> pList)
 		/// </summary>
 		private void TFAnalogfilter_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			this.Hide();
 		}

@@ -1142,6 +1142,7 @@ namespace ZPR
     /// </summary>
     private void FormZPR_FormClosing(object sender, FormClosingEventArgs e)
     {
+      if (e.CloseReason != CloseReason.UserClosing) return;
       e.Cancel = true;
       Hide();
     }

@@ -33,6 +33,7 @@ namespace fuzzy
 
 		private void FormFuzEditor_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			this.Hide();
 		}

@@ -964,6 +964,7 @@ namespace idregress
 
         private void F_Regress_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancels the close, so the form instance survives and can be shown again.
             e.Cancel = true;
             this.Visible = false;   // and not Hide()

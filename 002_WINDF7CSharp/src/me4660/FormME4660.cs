@@ -52,6 +52,7 @@ namespace me4660
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancelling keeps the form object alive, so input and output stay callable after the
             // window is hidden.
             e.Cancel = true;

@@ -114,6 +114,7 @@ namespace WINDF7CSharp.AD_Filter
 
         private void FStepRespDF_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Closing only hides the form so the grid and results stay for the next time it is
             // shown.
             e.Cancel = true;

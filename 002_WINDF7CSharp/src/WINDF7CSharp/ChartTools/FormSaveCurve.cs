@@ -60,6 +60,7 @@ namespace WINDF7CSharp.ChartTools
 
 		private void FormSaveCurve_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			this.Hide();
 		}

@@ -74,6 +74,7 @@ namespace WINDF7CSharp.Hardwaretools
     /// </summary>
     private void FormHardwareSimul_FormClosing(object sender, FormClosingEventArgs e)
     {
+      if (e.CloseReason != CloseReason.UserClosing) return;
       e.Cancel = true;
       showOnce = false;
       this.Hide();

@@ -127,6 +127,7 @@ using WINDF7CSharp.Hardwaretools;
             /// </summary>
             private void FormHardwareSimul_FormClosing(object sender, FormClosingEventArgs e)
             {
+                if (e.CloseReason != CloseReason.UserClosing) return;
                 e.Cancel = true;
                 this.Hide();
             }

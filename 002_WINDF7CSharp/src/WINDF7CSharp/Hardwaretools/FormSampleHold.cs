@@ -148,6 +148,7 @@ namespace WINDF7CSharp.Hardwaretools
 
         private void FormSampleHold_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancelling the close only hides the window, so the form and its timer survive and
             // can be shown again.
             e.Cancel = true;

@@ -112,6 +112,7 @@ namespace WINDF7CSharp.Init
         /// </summary>
         private void FInit_FormClosing(Object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             this.Hide();
         }

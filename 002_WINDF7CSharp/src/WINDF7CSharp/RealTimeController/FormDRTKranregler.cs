@@ -169,6 +169,7 @@ namespace WINDF7CSharp.RealTimeController
                     // Closing only hides the form and stops the fast timer, so the instance and
                     // its settings stay alive for reuse by the main form.
                     MMTimer1.Disable(); 
+                    if (e.CloseReason != CloseReason.UserClosing) return;
                     e.Cancel = true;
                     this.Visible = false;
         }

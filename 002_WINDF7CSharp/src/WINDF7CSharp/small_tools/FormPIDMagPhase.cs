@@ -110,6 +110,7 @@ namespace WINDF7CSharp.small_tools
         /// </summary>
         private void FormPIDMagPhase_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             e.Cancel = true;
             Hide();
         }
