@@ -135,7 +135,7 @@ namespace WINDF7CSharp.AD_Filter
                 int lSC = meinMain.frmLO.LO1.selectedCurve;  // curve for which scaling is defined
                 if (lSC > 0)
                 {
-                    while (a[ln - 1].Length < 3) ln--;   // skip unuse lines at the end
+                    while (ln > 0 && a[ln - 1].Length < 3) ln--;   // skip unuse lines at the end
                     int ignoreLines = meinMain.frmLO.LO1.IgnoreFirstLines;
                     // If the file holds no more lines than the ignore count, ln stays unchanged
                     // and the loop reads past the end of the array.
