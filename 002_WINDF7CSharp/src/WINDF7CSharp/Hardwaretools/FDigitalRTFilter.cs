@@ -351,15 +351,15 @@ namespace WINDF7CSharp.Hardwaretools
 
     /// <summary>
     /// Column 0 holds a_i and column 1 holds b_i. The a0 cell in row 0 is never read because a0 is
-    /// taken as 1. Every row up to degreen must have a value, or Value.ToString() throws.
+    /// taken as 1. An empty cell reads as zero.
     /// </summary>
     private void ReadDataGridToFilter()
     {
-      meinMain.ConvertToDouble(dataGridView1.Rows[0].Cells[1].Value.ToString(), ref DF2[0]);
+      meinMain.ConvertToDouble((dataGridView1.Rows[0].Cells[1].Value ?? "0").ToString(), ref DF2[0]);
       for (int i = 1; i <= degreen.Value; i++)
       {
-        meinMain.ConvertToDouble(dataGridView1.Rows[i].Cells[0].Value.ToString(), ref DF1[i]);
-        meinMain.ConvertToDouble(dataGridView1.Rows[i].Cells[1].Value.ToString(), ref DF2[i]);
+        meinMain.ConvertToDouble((dataGridView1.Rows[i].Cells[0].Value ?? "0").ToString(), ref DF1[i]);
+        meinMain.ConvertToDouble((dataGridView1.Rows[i].Cells[1].Value ?? "0").ToString(), ref DF2[i]);
       }
       butWriteToProcess.Visible = false;
     }
