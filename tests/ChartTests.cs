@@ -90,6 +90,12 @@ namespace Tests
 				chart.clearAll();
 				Assert.Equal(-1, chart.Counter);
 				Assert.Equal(0, chart.CurvePoints[0]);
+
+				// Written in turn with curve 0 last, the counter stays at curve 1, which clearLast drops.
+				chart.setPoint(1, 0, 0);
+				chart.setPoint(0, 0, 0);
+				chart.clearLast();
+				Assert.Equal(new[] { 1, 0 }, new[] { chart.CurvePoints[0], chart.CurvePoints[1] });
 			});
 		}
 

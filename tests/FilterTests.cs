@@ -194,8 +194,14 @@ namespace Tests
 				Click(mesh, "button1");
 				fmag = Ui.Get<int[,]>(mesh, "Fmag");
 				Assert.Equal((int)(1 / Math.Sqrt(Math.Pow(1 + 0.5 * 3 * ds, 2) + Math.Pow(0.5 * 30 * dw, 2)) / 2 * zmax + 0.5), fmag[30, 3]);
-				Click(mesh, "OKBtn");
 				Assert.Empty(Ui.Messages);
+				// A field that holds no number is reported.
+				TextBox gridW = Ui.Get<TextBox>(mesh, "edgridw");
+				gridW.Text = "x";
+				Click(mesh, "button1");
+				Assert.Equal(new[] { "Please enter valid numbers in all fields." }, Ui.Messages);
+				gridW.Text = "200";
+				Click(mesh, "OKBtn");
 			});
 		}
 
@@ -267,8 +273,12 @@ namespace Tests
 				Ui.Get<TextBox>(df, "Ewstart").Text = "0.01";
 				Ui.Get<TextBox>(df, "Ewend").Text = "100";
 				Ui.Get<TextBox>(df, "Epoints").Text = "5";
+				// A degree raised before its new cells are typed takes them as 0.
+				NumericUpDown degree = Ui.Get<NumericUpDown>(df, "degreen");
+				degree.Value = 2;
 				Click(df, "toolStripButtonWriteF");
 				Click(df, "toolStripButtonWritephi");
+				degree.Value = 1;
 				// w To = 1: |F| = 0.5/|1 - 0.5 e^-j|, phi = -1 - atan(0.5 sin 1 / (1 - 0.5 cos 1))
 				double mag = 0.5 / Math.Sqrt(1.25 - Math.Cos(1));
 				double phi = (-1 - Math.Atan2(0.5 * Math.Sin(1), 1 - 0.5 * Math.Cos(1))) * 180 / Math.PI;

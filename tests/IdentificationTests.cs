@@ -467,6 +467,14 @@ namespace Tests
 				// model curve 1 on the measured time grid
 				Assert.Equal(r.t.Length, ch.CurvePoints[1]);
 				Assert.InRange(ch.getPoint(1, r.max)[1], r.x[r.max] - 0.1, r.x[r.max] + 0.1);
+
+				// With an offset the levels are typed raised by it, and w is shown so: Recompute gives the same points.
+				double[] p = ZprPoints(z);
+				SetTexts(z, "Edoffs", "1", "Edit5", (p[4] + 1).ToString("R", Inv), "Edit6", (p[5] + 1).ToString("R", Inv));
+				Click(z, "B2Ident");
+				Assert.InRange(Num(F<TextBox>(z, "Edit11").Text), Zw * 0.995 + 1, Zw * 1.005 + 1);
+				Click(z, "B1Recomp");
+				Assert.Equal(new[] { p[0], p[1], p[2], p[3], p[4] + 1, p[5] + 1 }, ZprPoints(z), new Tol(0.01));
 			});
 		}
 
@@ -701,7 +709,9 @@ namespace Tests
 			{
 				double[] t = Enumerable.Range(0, 50).Select(i => i * 0.2).ToArray();
 				double[] y = t.Select(v => 1 + 3 * (1 - Math.Exp(-v / 2))).ToArray();
-				string path = WriteFile(TempDir(), "pt1.dat", Columns(t, y));
+				// A blank line inside the data is skipped.
+				string path = WriteFile(TempDir(), "pt1.dat", Columns(t.Take(20).ToArray(), y.Take(20).ToArray()) + "\r\n"
+					+ Columns(t.Skip(20).ToArray(), y.Skip(20).ToArray()));
 				Form r = OpenRegress();
 				Ui.Messages.Clear();
 				AnswerLoad(path);
@@ -844,6 +854,9 @@ namespace Tests
 				Form f = OpenPid();
 				Ui.Messages.Clear();
 				SetTexts(f, "textBoxKR", "2", "textBoxTN", "0.5", "textBoxTV", "0.25", "textBoxST", "5");
+				// At the w = 0.01 shown from the start: |G| = 2 sqrt(1+0.005^2) sqrt(1+0.0025^2) / (0.005 sqrt(1+0.0005^2)).
+				Click(f, "buttonCalc");
+				Assert.Equal("400.01", F<Label>(f, "labelMag").Text);
 				// w = 2: |G| = 2 sqrt(1+1) sqrt(1+0.25) / (1 sqrt(1+0.01)) = 3.1466,
 				// phase = -90 + atan 1 + atan 0.5 - atan 0.1 = -90 + 45 + 26.565 - 5.711 = -24.146 deg
 				Enter(f, "Ewstart", "2");

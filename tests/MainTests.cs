@@ -410,6 +410,15 @@ namespace Tests
 				});
 				Ui.Get<Button>(chart, "buttonScaling").PerformClick();
 				Assert.Equal(new double[] { -1, 5, 2, -2, 6, 4 }, new[] { chart.XMin, chart.XMax, chart.XGap, chart.YMin, chart.YMax, chart.YGap });
+				// A box that holds no number leaves the axes as they are.
+				Ui.Answer(f =>
+				{
+					((ChartTool.FormScaling)f).XGaptextBox.Text = "x";
+					Ui.Get<Button>(f, "Okbutton").PerformClick();
+					return true;
+				});
+				Ui.Get<Button>(chart, "buttonScaling").PerformClick();
+				Assert.Equal(new double[] { -1, 5, 2, -2, 6, 4 }, new[] { chart.XMin, chart.XMax, chart.XGap, chart.YMin, chart.YMax, chart.YGap });
 
 				// The editor lists the curve; a Y typed into its table replaces the point.
 				Ui.Call(chart, "checkButtonEditor_Click", null, EventArgs.Empty);

@@ -252,11 +252,14 @@ namespace Tests
 				Assert.Equal("PLEASE SET THE PENDULUM AT 6 O'CLOCK", Ui.Get<Label>(crane, "label7").Text);
 				Out(1, 7.8);
 				Click(crane, "buttonAccept6Clock");
+				// Stopped (drive 0), the loop keeps the calibration.
+				mode("rbStop").Checked = true;
+				Ui.Pump(200);
 				// Autoscillation drives with the pendulum speed: 0.2 V past the calibrated 6 o'clock
 				// (0.31 V before the default 8.31 V) swings it negative.
 				Out(1, 8.0);
 				mode("rbAutoscillation").Checked = true;
-				Ui.Pump(3000, () => Math.Abs(In(0)) < 9);
+				Ui.Pump(3000, () => In(0) != 0);
 				Assert.True(In(0) < 0 && In(0) > -9.9, In(0).ToString());
 				// At the calibrated 12 o'clock (the default is 2.86 V) it stands the pendulum up.
 				Ui.Get<CheckBox>(crane, "cbAutomaticalStandUp").Checked = true;
@@ -423,6 +426,12 @@ namespace Tests
 			{
 				Form sim = Plant();
 				var ad = Adapt();
+				// Equal time constants have no turning point: h is the spinner's largest value.
+				Text(ad, "tBnumT12PT1", "0.1");
+				Text(ad, "tBnumT22PT1", "0.1");
+				Check(ad, "rb2PT1");
+				var h = Ui.Get<NumericUpDown>(ad, "numH");
+				Assert.Equal(h.Maximum, h.Value);
 				Check(ad, "rBPFCcon");
 				Check(ad, "rbReal");
 				Check(ad, "rbStepAutostop");

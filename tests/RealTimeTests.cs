@@ -229,6 +229,10 @@ namespace Tests
 			Run(main =>
 			{
 				FormHardwareSimul sim = Pt1Plant(main, "2", "0.05");
+				// F(z) mode: a degree raised before its new cells are typed takes them as 0.
+				Click(sim, "rBFz");
+				Ui.Get<NumericUpDown>(sim, "degreen").Value = 2;
+				Ui.Call(sim, "tabControl1_Click", null, EventArgs.Empty);
 				double x = Math.Exp(-0.2);
 				// Synchronous: each read is one plant step; the input reaches the output one step later.
 				main.DACoutput(0, 1.0);
@@ -243,6 +247,7 @@ namespace Tests
 				Click(sim, "butStop");
 				AssertWhole(Pt1Steps(Ui.Get<DataGridView>(sim, "dataGridView1"), 1.0, Read(main, 0)));
 				sim.cBSync.Checked = true;
+				Click(sim, "rBPT1");   // back from F(z) mode, its K/T box shown again
 			});
 		}
 
