@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>Identification tools (issue #7): LS offline, 2-point controller, regression, PID Mag Phase, Init.</summary>
+	/// <summary>Identification tools: LS offline, 2-point controller, regression, PID Mag Phase, Init.</summary>
 	public class IdentificationTests
 	{
 		/// <summary>Compares doubles with an absolute tolerance.</summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// The tool windows of issue #5, each opened from its FormMain entry.
+	/// The tool windows, each opened from its FormMain entry.
 	/// </summary>
 	public class ToolWindowTests
 	{
