@@ -240,31 +240,31 @@ namespace WINDF7CSharp
         
         private void calcbodedig()
         {
-            double num2 = 0.0;
-            double num4;
-            double num7;
-            double num8;
-            double num9;
-            double num10;
+            double maxDb = 0.0;
+            double w;
+            double dw;
+            double radToDeg;
+            double halfPi;
+            double twoPi;
             double dDek;
-            double num12;
-            double num13;
-            double num17;
-            double num18;
-            double num19;
-            double num20;
-            double num24;
-            double num25;
-            double num26;
-            double num27;
-            double num29;
-            double num30;
-            double num31;
-            double[] numArray = new double[0x29];
-            string text4;
-            string text1;
-            string text2;
-            double num36 = 0.0;
+            double threeHalfPi;
+            double mag;
+            double wTo;
+            double phi;
+            double a;
+            double b;
+            double numRe;
+            double numIm;
+            double denRe;
+            double denIm;
+            double sinK;
+            double cosK;
+            double magDb;
+            double[] ab = new double[41];
+            string fText;
+            string magText;
+            string phiText;
+            double contDelay = 0.0;
             this.tBMagnitude.Clear();
             this.tBPhi.Clear();
             this.textBox3.Clear();
@@ -273,35 +273,35 @@ namespace WINDF7CSharp
             this.textBox3.Visible = false;
             this.meinMain.ConvertToDouble(this.Et0run.Text, ref this.t0run);
             this.meinMain.ConvertToDouble(this.Etz.Text, ref this.tzint);
-            this.meinMain.ConvertToDouble(this.tBContDelay.Text, ref num36);
+            this.meinMain.ConvertToDouble(this.tBContDelay.Text, ref contDelay);
             this.readw_values();
-            this.meinMain.ConvertToDouble(this.Edmaxdb.Text, ref num2);
+            this.meinMain.ConvertToDouble(this.Edmaxdb.Text, ref maxDb);
             // Linear limit for the dB clamp: 10^(maxdB/20). The default of 120 dB gives 1e6, so
             // magnitudes outside 1e-6..1e6 are written as -120 or +120 dB, and log10(0) never
             // reaches the table.
-            double num14 = Math.Exp((this.ln10 * num2) / 20.0);
-            double num15 = 1.0 / num14;
-            // Layout of numArray: b0 is at index m+1, a_k at index k and b_k at index m+1+k for k
+            double magMax = Math.Exp((this.ln10 * maxDb) / 20.0);
+            double magMin = 1.0 / magMax;
+            // Layout of ab: b0 is at index m+1, a_k at index k and b_k at index m+1+k for k
             // = 1..m. With 41 slots there is room for m up to 20, and the degree control stops at
             // 12.
-            this.meinMain.ConvertToDouble(this.dataGridView1.Rows[0].Cells[2].Value.ToString(), ref numArray[this.Dmgrad + 1]);
+            this.meinMain.ConvertToDouble(this.dataGridView1.Rows[0].Cells[2].Value.ToString(), ref ab[this.Dmgrad + 1]);
             for (int i = 1; i <= this.Dmgrad; i++)
             {
-                this.meinMain.ConvertToDouble(this.dataGridView1.Rows[i].Cells[1].Value.ToString(), ref numArray[i]);
-                this.meinMain.ConvertToDouble(this.dataGridView1.Rows[i].Cells[2].Value.ToString(), ref numArray[i + this.Dmgrad + 1]);
+                this.meinMain.ConvertToDouble(this.dataGridView1.Rows[i].Cells[1].Value.ToString(), ref ab[i]);
+                this.meinMain.ConvertToDouble(this.dataGridView1.Rows[i].Cells[2].Value.ToString(), ref ab[i + this.Dmgrad + 1]);
             }
-            num4 = this.Dw_start;
+            w = this.Dw_start;
             // Ratio between neighbouring points on a log axis, 10^(decades/(points-1)). For
             // example, 4 decades and 1000 points give about 1.00926, so the last point lands
             // exactly on w_start*10^4.
             dDek = Math.Exp((Math.Log(10.0) * this.Ddek) / ((double)(this.Dw_zahl - 1)));
             // Step width for a linear axis, so that points-1 steps span w_start to w_end. Points =
             // 1 divides by zero here.
-            num7 = (this.Dendw - num4) / ((double)(this.Dw_zahl - 1));
-            num8 = 57.295779513082323;
-            num9 = 1.5707963267948966;
-            num10 = 6.2831853071795862;
-            num12 = 4.71238898038469;
+            dw = (this.Dendw - w) / ((double)(this.Dw_zahl - 1));
+            radToDeg = 57.295779513082323;
+            halfPi = 1.5707963267948966;
+            twoPi = 6.2831853071795862;
+            threeHalfPi = 4.71238898038469;
             this.toolStripProgressBar1.Visible = true;
             this.toolStripProgressBar1.Maximum = this.Dw_zahl;
             // The tables are rebuilt in full on every call. Each point appends one line to each of
@@ -313,76 +313,76 @@ namespace WINDF7CSharp
                 // may therefore fire while the tables are half built.
                 Application.DoEvents();
                 // Normalised angle w*To. F(z) is evaluated on the unit circle, z = e^(j*w*To).
-                num17 = num4 * this.t0run;
-                num24 = numArray[this.Dmgrad + 1];
-                num25 = 0.0;
-                num26 = 1.0;
-                num27 = 0.0;
-                // Builds the numerator N = b0 + sum b_k e^(-jk wTo) as num24/num25 and the
-                // denominator D = 1 + sum a_k e^(-jk wTo) as num26/num27. The leading 1 of D is
+                wTo = w * this.t0run;
+                numRe = ab[this.Dmgrad + 1];
+                numIm = 0.0;
+                denRe = 1.0;
+                denIm = 0.0;
+                // Builds the numerator N = b0 + sum b_k e^(-jk wTo) as numRe/numIm and the
+                // denominator D = 1 + sum a_k e^(-jk wTo) as denRe/denIm. The leading 1 of D is
                 // implied and not read from the grid.
                 for (int k = 1; k <= this.Dmgrad; k++)
                 {
-                    num20 = numArray[this.Dmgrad + 1 + k];
-                    num29 = Math.Sin(k * num17);
-                    num30 = Math.Cos(k * num17);
-                    num24 += num20 * num30;
-                    num25 -= num20 * num29;
-                    num19 = numArray[k];
-                    num26 += num19 * num30;
-                    num27 -= num19 * num29;
+                    b = ab[this.Dmgrad + 1 + k];
+                    sinK = Math.Sin(k * wTo);
+                    cosK = Math.Cos(k * wTo);
+                    numRe += b * cosK;
+                    numIm -= b * sinK;
+                    a = ab[k];
+                    denRe += a * cosK;
+                    denIm -= a * sinK;
                 }
                 // |F| = |N|/|D|. A denominator of zero at some frequency gives infinity, which the
                 // dB clamp below catches.
-                num13 = Math.Sqrt(((num24 * num24) + (num25 * num25)) / ((num26 * num26) + (num27 * num27)));
+                mag = Math.Sqrt(((numRe * numRe) + (numIm * numIm)) / ((denRe * denRe) + (denIm * denIm)));
                 // The phase is arg N - arg D, minus the pure delay (n*To + Tdel)*w. The delay term
                 // grows without bound with w, which is why wrapping is offered.
-                num18 = (Math.Atan2(num25, num24) - Math.Atan2(num27, num26)) - (((this.tzint * this.t0run) + num36) * num4);
+                phi = (Math.Atan2(numIm, numRe) - Math.Atan2(denIm, denRe)) - (((this.tzint * this.t0run) + contDelay) * w);
                 // Keeps the phase in [-270°, +90°] by adding or subtracting 2*pi.
                 if (this.rb270.Checked)
                 {
-                    while (num18 < -num12)
+                    while (phi < -threeHalfPi)
                     {
-                        num18 += num10;
+                        phi += twoPi;
                     }
-                    while (num18 > num9)
+                    while (phi > halfPi)
                     {
-                        num18 -= num10;
+                        phi -= twoPi;
                     }
                 }
                 // Keeps the phase in [-180°, +180°]. With "No" selected, the unwrapped value is
                 // written.
                 if (this.rb180.Checked)
                 {
-                    while (num18 < -3.1415926535897931)
+                    while (phi < -pi)
                     {
-                        num18 += num10;
+                        phi += twoPi;
                     }
-                    while (num18 > 3.1415926535897931)
+                    while (phi > pi)
                     {
-                        num18 -= num10;
+                        phi -= twoPi;
                     }
                 }
                 // The frequency in Hz is taken before w is advanced, so each row pairs f with the
                 // w that was used for it.
-                text4 = (num4 / 6.2831853071795862).ToString("G16");
+                fText = (w / twoPi).ToString("G16");
                 if (this.radioButton_lin.Checked)
-                    num4 += num7;
+                    w += dw;
                 else
-                    num4 *= dDek;
-                if (num13 < num15)
-                    num31 = -num2;
-                else if (num13 > num14)
+                    w *= dDek;
+                if (mag < magMin)
+                    magDb = -maxDb;
+                else if (mag > magMax)
                 {
-                    num31 = num2;
+                    magDb = maxDb;
                 }
                 else
-                    num31 = 20.0 * Math.Log10(num13);
-                text1 = num31.ToString("G16");
-                text2 = (num18 * num8).ToString("G16");
-                this.tBMagnitude.AppendText("      " + text4 + " " + text1 + this.CRLF);
-                this.tBPhi.AppendText("      " + text4 + " " + text2 + this.CRLF);
-                this.textBox3.AppendText("      " + text4 + " " + text1 + " " + text2 + this.CRLF);
+                    magDb = 20.0 * Math.Log10(mag);
+                magText = magDb.ToString("G16");
+                phiText = (phi * radToDeg).ToString("G16");
+                this.tBMagnitude.AppendText("      " + fText + " " + magText + this.CRLF);
+                this.tBPhi.AppendText("      " + fText + " " + phiText + this.CRLF);
+                this.textBox3.AppendText("      " + fText + " " + magText + " " + phiText + this.CRLF);
             }
 
             this.tBMagnitude.Visible = true;
@@ -470,7 +470,7 @@ namespace WINDF7CSharp
         
         public void copyList2DigitalFilterForm(List<string> pList)
         {
-            int num2;
+            int line;
             int count = pList.Count;
             string[] s = new string[10];
             this.ecomment.Text = pList[0];
@@ -479,17 +479,17 @@ namespace WINDF7CSharp
             // lines 3..m+2 "ai bi", then design To. These may be followed by delay n and
             // continuous delay. A non-integer degree line throws, and open_Click_1 shows the
             // exception.
-            double num3 = Convert.ToInt32(pList[1]);
-            int num4 = this.dataGridView1.RowCount - 1;
+            double degree = Convert.ToInt32(pList[1]);
+            int oldDegree = this.dataGridView1.RowCount - 1;
             // The degree is first stepped down to 0, one row per step through degree_ValueChanged,
             // before the new rows are added.
-            for (num2 = 0; num2 < num4; num2++)
+            for (line = 0; line < oldDegree; line++)
             {
                 this.degreen.Value -= 1M;
             }
             // At least m+4 lines are required: the comment, the degree, m+1 coefficient lines and
             // To. Otherwise the grid stays at degree 0.
-            if ((num3 + 4.0) > count)
+            if ((degree + 4.0) > count)
             {
                 MessageBox.Show(this.wrongfileformat);
             }
@@ -498,31 +498,31 @@ namespace WINDF7CSharp
                 this.meinMain.datatools.Str2NString(pList[2], ref s,' ');
                 this.dataGridView1.Rows[0].Cells[1].Value = s[0];
                 this.dataGridView1.Rows[0].Cells[2].Value = s[1];
-                for (num2 = 3; num2 <= (num3 + 2.0); num2++)
+                for (line = 3; line <= (degree + 2.0); line++)
                 {
-                    // The degree is raised before the cells are written, so that row num2-2
+                    // The degree is raised before the cells are written, so that row line-2
                     // already exists.
                     this.degreen.Value += 1M;
-                    this.meinMain.datatools.Str2NString(pList[num2], ref s,' ');
-                    this.dataGridView1.Rows[num2 - 2].Cells[1].Value = s[0];
-                    this.dataGridView1.Rows[num2 - 2].Cells[2].Value = s[1];
+                    this.meinMain.datatools.Str2NString(pList[line], ref s,' ');
+                    this.dataGridView1.Rows[line - 2].Cells[1].Value = s[0];
+                    this.dataGridView1.Rows[line - 2].Cells[2].Value = s[1];
                 }
-                // After the loop num2 = m+3, the To line.
-                this.meinMain.ConvertToDouble(pList[num2], ref this.t0des);
+                // After the loop line = m+3, the To line.
+                this.meinMain.ConvertToDouble(pList[line], ref this.t0des);
                 this.Et0des.Text = this.t0des.ToString("G16");
                 // The run sampling time restarts equal to the design time after every load.
                 this.Et0run.Text = this.Et0des.Text;
                 // The delay n and the continuous delay are optional trailing lines. An empty
                 // continuous-delay line keeps the current value.
-                if (count > (num2 + 1))
+                if (count > (line + 1))
                 {
-                    this.meinMain.ConvertToDouble(pList[num2 + 1], ref this.tzint);
+                    this.meinMain.ConvertToDouble(pList[line + 1], ref this.tzint);
                     this.Etz.Text = this.tzint.ToString("G16");
                 }
-                if (count > (num2 + 2))
+                if (count > (line + 2))
                 {
-                    if (pList[num2 + 2] != "")
-                        this.tBContDelay.Text = pList[num2 + 2];
+                    if (pList[line + 2] != "")
+                        this.tBContDelay.Text = pList[line + 2];
                 }
             }
         }
@@ -731,7 +731,7 @@ namespace WINDF7CSharp
         /// </summary>
         private void EventVomMMTimer(MPS.TMultimediaTimer sender)
         {
-            int num2 = 0;
+            int i = 0;
             double feedback = 0.0;
             // The previous tick's time gives the measured period, accumulated in stopwatch ticks.
             this.starttmMM = this.stoptmMM;
@@ -742,10 +742,10 @@ namespace WINDF7CSharp
             {
                 // Histories are shifted from the oldest slot downward before the new sample is
                 // read, so nothing is overwritten before it is copied.
-                for (num2 = this.Dmgrad + 1; num2 >= 2; num2--)
+                for (i = this.Dmgrad + 1; i >= 2; i--)
                 {
-                    this.Dxout[num2] = this.Dxout[num2 - 1];
-                    this.Dxein[num2] = this.Dxein[num2 - 1];
+                    this.Dxout[i] = this.Dxout[i - 1];
+                    this.Dxein[i] = this.Dxein[i - 1];
                 }
                 // The output computed on the previous tick becomes y(n-1).
                 this.Dxout[1] = this.sum;
@@ -762,10 +762,10 @@ namespace WINDF7CSharp
             {
                 this.Dxein[1] = feedback;
                 this.sum = this.DF2[0] * this.Dxein[1];
-                for (num2 = 1; num2 <= this.Dmgrad; num2++)
+                for (i = 1; i <= this.Dmgrad; i++)
                 {
-                    this.sum -= this.DF1[num2] * this.Dxout[num2];
-                    this.sum += this.DF2[num2] * this.Dxein[num2 + 1];
+                    this.sum -= this.DF1[i] * this.Dxout[i];
+                    this.sum += this.DF2[i] * this.Dxein[i + 1];
                 }
             }
             else
@@ -777,10 +777,10 @@ namespace WINDF7CSharp
             // Computation time is measured from the tick's start stamp to here, averaged and
             // tracked for its minimum.
             this.stoptm = (double)this.stopwatch.ElapsedTicks;
-            double num3 = this.stoptm - this.stoptmMM;
-            this.timeAvr += num3;
-            if (num3 < this.TimeMin)
-                this.TimeMin = num3;
+            double duration = this.stoptm - this.stoptmMM;
+            this.timeAvr += duration;
+            if (duration < this.TimeMin)
+                this.TimeMin = duration;
         }
         
         private void buttonDFoff_Click(object sender, EventArgs e)
