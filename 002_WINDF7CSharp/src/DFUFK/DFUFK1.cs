@@ -146,15 +146,15 @@ namespace DFUFK
         /// </summary>
         private void silkoef(int n, double[] xsil, double[] ysil, double[] rkoef, double[] ikoef, out double f, out double u, out double v)
         {
-            // num is |z|^2 and num2 is 2*Re(z). With these, each power comes from the two below it
+            // absSq is |z|^2 and twoRe is 2*Re(z). With these, each power comes from the two below it
             // as z^(k+2) = 2x*z^(k+1) - |z|^2*z^k, so no complex multiplication is needed. For z =
-            // 0.1 + 1i: num = 1.01, num2 = 0.2, and z^2 = 0.2*z - 1.01*1 = -0.99 + 0.2i.
-            double num = xsil[1] * xsil[1] + ysil[1] * ysil[1];
-            double num2 = 2.0 * xsil[1];
+            // 0.1 + 1i: absSq = 1.01, twoRe = 0.2, and z^2 = 0.2*z - 1.01*1 = -0.99 + 0.2i.
+            double absSq = xsil[1] * xsil[1] + ysil[1] * ysil[1];
+            double twoRe = 2.0 * xsil[1];
             for (int i = 0; i <= n - 2; i++)
             {
-                xsil[i + 2] = num2 * xsil[i + 1] - num * xsil[i];
-                ysil[i + 2] = num2 * ysil[i + 1] - num * ysil[i];
+                xsil[i + 2] = twoRe * xsil[i + 1] - absSq * xsil[i];
+                ysil[i + 2] = twoRe * ysil[i + 1] - absSq * ysil[i];
             }
             u = 0.0;
             v = 0.0;

@@ -30,10 +30,10 @@ namespace WINDF7CSharp.small_tools
         {
             // Seeded with the current frequency in Hz so that value is what remains if
             // ConvertToDouble leaves the ref untouched.
-            double num = Dw_start/2.0/3.1415926535897931;
-            meinMain.ConvertToDouble(Efstart.Text, ref num);
+            double f = Dw_start/2.0/Math.PI;
+            meinMain.ConvertToDouble(Efstart.Text, ref f);
             // ω = 2πf. For example, f = 1 Hz gives ω ≈ 6.283 rad/s and log ω ≈ 0.798.
-            Dw_start = num*2.0*3.1415926535897931;
+            Dw_start = f*2.0*Math.PI;
             Ewstart.Text = Dw_start.ToString("G10");
             // An ω of zero or below gives -Infinity or NaN here.
             Elogw.Text = Math.Log10(Dw_start).ToString("G10");
@@ -44,11 +44,11 @@ namespace WINDF7CSharp.small_tools
         {
             // Multiplying by ln 10 and then taking exp gives 10^x. For example, x = 2 gives ω =
             // 100 and f ≈ 15.92 Hz.
-            double num1 = Math.Log(10.0);
-            double num = Math.Log10(Dw_start);
-            meinMain.ConvertToDouble(Elogw.Text, ref num);
-            Dw_start = Math.Exp(num*num1);
-            Efstart.Text = (Dw_start/2.0/3.1415926535897931).ToString("G10");
+            double ln10 = Math.Log(10.0);
+            double logw = Math.Log10(Dw_start);
+            meinMain.ConvertToDouble(Elogw.Text, ref logw);
+            Dw_start = Math.Exp(logw*ln10);
+            Efstart.Text = (Dw_start/2.0/Math.PI).ToString("G10");
             Ewstart.Text = Dw_start.ToString("G10");
             buttonCalc_Click(sender, e);
         }
@@ -63,7 +63,7 @@ namespace WINDF7CSharp.small_tools
         private void Ewstart_Leave(object sender, EventArgs e)
         {
             meinMain.ConvertToDouble(Ewstart.Text, ref Dw_start);
-            Efstart.Text = (Dw_start/2.0/3.1415926535897931).ToString("G10");
+            Efstart.Text = (Dw_start/2.0/Math.PI).ToString("G10");
             Elogw.Text = Math.Log10(Dw_start).ToString("G10");
             buttonCalc_Click(sender, e);
         }
@@ -88,20 +88,20 @@ namespace WINDF7CSharp.small_tools
         private void buttonCalc_Click(object sender, EventArgs e)
         {
             // These defaults are the values kept if a field does not parse.
-            double num1 = 1.0;
-            double num2 = 0.0;
-            double num3 = 0.0;
-            double num4 = 1.0;
-            meinMain.ConvertToDouble(textBoxKR.Text, ref num1);
-            meinMain.ConvertToDouble(textBoxTN.Text, ref num2);
-            meinMain.ConvertToDouble(textBoxTV.Text, ref num3);
-            meinMain.ConvertToDouble(textBoxST.Text, ref num4);
-            labelMag.Text = (num1*Math.Sqrt(1.0 + Dw_start*num2*(Dw_start*num2))*
-                             Math.Sqrt(1.0 + Dw_start*num3*(Dw_start*num3))/Dw_start/num2/
-                             Math.Sqrt(1.0 + Dw_start*num3/num4*(Dw_start*num3/num4))).ToString("g5");
-            double num5 = -1.5707963267948966 + Math.Atan(Dw_start*num2) + Math.Atan(Dw_start*num3) -
-                         Math.Atan(Dw_start*num3/num4);
-            labelPhase.Text = (num5*180.0/3.1415926535897931).ToString("g5");
+            double kr = 1.0;
+            double tn = 0.0;
+            double tv = 0.0;
+            double st = 1.0;
+            meinMain.ConvertToDouble(textBoxKR.Text, ref kr);
+            meinMain.ConvertToDouble(textBoxTN.Text, ref tn);
+            meinMain.ConvertToDouble(textBoxTV.Text, ref tv);
+            meinMain.ConvertToDouble(textBoxST.Text, ref st);
+            labelMag.Text = (kr*Math.Sqrt(1.0 + Dw_start*tn*(Dw_start*tn))*
+                             Math.Sqrt(1.0 + Dw_start*tv*(Dw_start*tv))/Dw_start/tn/
+                             Math.Sqrt(1.0 + Dw_start*tv/st*(Dw_start*tv/st))).ToString("g5");
+            double phase = -1.5707963267948966 + Math.Atan(Dw_start*tn) + Math.Atan(Dw_start*tv) -
+                         Math.Atan(Dw_start*tv/st);
+            labelPhase.Text = (phase*180.0/Math.PI).ToString("g5");
         }
 
         /// <summary>
