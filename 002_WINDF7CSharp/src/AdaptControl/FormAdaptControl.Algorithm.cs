@@ -856,7 +856,7 @@ namespace AdaptControl
 				}
 			}
 		}
-		void MatMultSc(ref double[,] mat1,double sc,int a)
+		void MatDivSc(ref double[,] mat1,double sc,int a)
 		{
 			// Divides the matrix by sc. Magnitudes at or below 1E-10 are replaced by a factor of
 			// 1E10.

@@ -34,7 +34,7 @@ namespace AdaptControl
         }
 
         /// <summary>
-        /// Covariance update P = (I - gamma*psi^T) * P * vf. It uses the gamma from korrekvec for
+        /// Covariance update P = (I - gamma*psi^T) * P / vf. It uses the gamma from korrekvec for
         /// the same sample. With vf &lt; 1 the entries of P grow back between samples, which keeps
         /// the estimator following changes in the process.
         /// </summary>
@@ -52,7 +52,7 @@ namespace AdaptControl
             // Ptt=C*Ptt
             MatMultMat(tmat1, psfni, ref tmatn, tz);
             // skalare Vergessmatrix
-            MatMultSc(ref tmatn, vf, tz);
+            MatDivSc(ref tmatn, vf, tz);
             // Only the leading tz x tz block is written back; entries outside it keep their old
             // values.
             for (j = 0; j < tz; j++)
