@@ -294,10 +294,10 @@ namespace WINDF7CSharp
             // Ratio between neighbouring points on a log axis, 10^(decades/(points-1)). For
             // example, 4 decades and 1000 points give about 1.00926, so the last point lands
             // exactly on w_start*10^4.
-            dDek = Math.Exp((Math.Log(10.0) * this.Ddek) / ((double)(this.Dw_zahl - 1)));
+            dDek = Math.Exp((Math.Log(10.0) * this.Ddek) / (this.Dw_zahl - 1));
             // Step width for a linear axis, so that points-1 steps span w_start to w_end. Points =
             // 1 divides by zero here.
-            dw = (this.Dendw - w) / ((double)(this.Dw_zahl - 1));
+            dw = (this.Dendw - w) / (this.Dw_zahl - 1);
             radToDeg = 57.295779513082323;
             halfPi = 1.5707963267948966;
             twoPi = 6.2831853071795862;
@@ -735,7 +735,7 @@ namespace WINDF7CSharp
             double feedback = 0.0;
             // The previous tick's time gives the measured period, accumulated in stopwatch ticks.
             this.starttmMM = this.stoptmMM;
-            this.stoptmMM = (double)this.stopwatch.ElapsedTicks;
+            this.stoptmMM = this.stopwatch.ElapsedTicks;
             this.timeAvrMM += this.stoptmMM - this.starttmMM;
             this.cntMM++;
             if (this.cBFilteron.Checked)
@@ -776,7 +776,7 @@ namespace WINDF7CSharp
                 this.meinMain.DACoutput((short)this.nudChanImpulse.Value, 0);
             // Computation time is measured from the tick's start stamp to here, averaged and
             // tracked for its minimum.
-            this.stoptm = (double)this.stopwatch.ElapsedTicks;
+            this.stoptm = this.stopwatch.ElapsedTicks;
             double duration = this.stoptm - this.stoptmMM;
             this.timeAvr += duration;
             if (duration < this.TimeMin)
@@ -828,7 +828,7 @@ namespace WINDF7CSharp
             // The interval is preset to the current period in seconds; 10 ms gives 0.01. The run
             // time To in seconds is then converted back to whole milliseconds. For example, 0.0025
             // s truncates to 2 ms.
-            double num = ((double)this.MMTimer1.Interval) / 1000.0;
+            double num = this.MMTimer1.Interval / 1000.0;
             this.meinMain.ConvertToDouble(this.Et0run.Text, ref num);
             this.MMTimer1.Interval = (UInt32)(num * 1000.0);
             this.MMTimer1.Enable();
@@ -841,8 +841,8 @@ namespace WINDF7CSharp
             {
                 // Averages over the ticks since the last display, converted as ticks /
                 // Stopwatch.Frequency * 1000 to ms. The counters then restart.
-                this.labelPeriod.Text = ((this.timeAvrMM / (double)this.cntMM ) / Stopwatch.Frequency * 1000d).ToString("F4") + " msec";
-                this.labelDurationTime.Text = ((this.timeAvr / (double)this.cntMM) /Stopwatch.Frequency*1000d).ToString("F4") + " msec";
+                this.labelPeriod.Text = ((this.timeAvrMM / this.cntMM) / Stopwatch.Frequency * 1000d).ToString("F4") + " msec";
+                this.labelDurationTime.Text = ((this.timeAvr / this.cntMM) /Stopwatch.Frequency*1000d).ToString("F4") + " msec";
                 this.labelMinDurNb.Text = ((this.TimeMin / Stopwatch.Frequency) * 1000d).ToString("F4") + " msec";
                 this.timeAvrMM = 0.0;
                 this.timeAvr = 0.0;
