@@ -461,7 +461,7 @@ namespace WINDF7CSharp
             int w_punkte;             //Anzahl w in half-width
             int nalpha;               //Anzahl s in half-width
 
-            initKK();
+            if (!initKK()) return;
             // w_punkte is the pixel step between grid points along w. Example: w_zahl = 600, gridw
             // = 200 gives 4, so about 150 points per line.
             w_punkte = (int)(w_zahl * 1.0 / gridw) + 1;   //Gridlinen
@@ -512,8 +512,7 @@ namespace WINDF7CSharp
                     FValMax[n1] = 8000;
                 }
 
-            try { initKK(); }    //memory grafic
-            catch (FormatException) { MessageBox.Show("Please enter valid numbers in all fields."); return; }
+            if (!initKK()) return;    //memory grafic
             // Zeichne das Koordinatenkreuz
             koordinatenkreuz();
 
@@ -574,7 +573,10 @@ namespace WINDF7CSharp
 
             }
 
-        private void initKK()
+        /// <summary>
+        /// Returns false, after telling the user, when a field holds no number.
+        /// </summary>
+        private bool initKK()
         {
            
             // bereit den Graphik-Mode vor
@@ -583,8 +585,15 @@ namespace WINDF7CSharp
             if (sb1 == null) sb1 = new SolidBrush(Color.White);
             gPB.FillRectangle(sb1, 0, 0, pictureBox1.Width, pictureBox1.Height);
 
-            gridw = Convert.ToDouble(edgridw.Text);
-            grids = Convert.ToDouble(edgrids.Text);
+            try
+            {
+                gridw = Convert.ToDouble(edgridw.Text);
+                grids = Convert.ToDouble(edgrids.Text);
+                endw = Convert.ToDouble(edendw.Text);
+                ends = Convert.ToDouble(edends.Text);
+                betrmax = Convert.ToDouble(edmagmax.Text);
+            }
+            catch (FormatException) { MessageBox.Show("Please enter valid numbers in all fields."); return false; }
 
             alph = (double)hor_eye.Value * pid180;
             // dlr is the horizontal pixel width of the s axis for the horizontal eye angle; it is
@@ -596,9 +605,6 @@ namespace WINDF7CSharp
             // is 0 at 0°.
             s_zahl = (int)(Math.Sin(alph) / (Math.Sin(alph) + Math.Cos(alph)) * pictureBox1.Height);
 
-            endw = Convert.ToDouble(edendw.Text);
-            ends = Convert.ToDouble(edends.Text);
-            betrmax = Convert.ToDouble(edmagmax.Text);
             // The w axis takes whatever width remains after the s slant and a 20 px margin.
             w_zahl = pictureBox1.Width - Math.Abs(dlr) - 1 - 20;
             s_zahl = s_zahl - 1;
@@ -608,6 +614,7 @@ namespace WINDF7CSharp
             else
                         x0 = dist - dlr;
             y0 = pictureBox1.Height - 1 - dist;
+            return true;
         }
         private void koordinatenkreuz()
         {
@@ -671,16 +678,14 @@ namespace WINDF7CSharp
 
         private void vert_eye_ValueChanged(object sender, EventArgs e)
         {
-            try { initKK(); }
-            catch (FormatException) { MessageBox.Show("Please enter valid numbers in all fields."); return; }
+            if (!initKK()) return;
             koordinatenkreuz();
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
             Meshform_Load(sender, e);
-            try { calcAllFmag(); }
-            catch (FormatException) { MessageBox.Show("Please enter valid numbers in all fields."); }
+            calcAllFmag();
         }
 
         private void OKBtn_Click(object sender, EventArgs e)
