@@ -204,6 +204,9 @@ namespace Tests
 					chart.CurveNames[0] = "Ausgang";
 					chart.setPoint(0, 0.5, 1.25);
 					chart.setPoint(0, 2, -3);
+					// slot 1 stays empty
+					chart.CurveNames[2] = "Stellwert";
+					chart.setPoint(2, 1, 7);
 					Call(chart, "saveChart", file);
 
 					Chart2D loaded = new Chart2D();
@@ -214,6 +217,9 @@ namespace Tests
 					Assert.Equal(2, loaded.CurvePoints[0]);
 					Assert.Equal(new double[] { 0.5, 1.25 }, loaded.getPoint(0, 0));
 					Assert.Equal(new double[] { 2, -3 }, loaded.getPoint(0, 1));
+					Assert.Equal(0, loaded.CurvePoints[1]);
+					Assert.Equal("Stellwert", loaded.CurveNames[2]);
+					Assert.Equal(new double[] { 1, 7 }, loaded.getPoint(2, 0));
 				}
 				finally
 				{

@@ -3223,9 +3223,11 @@ namespace ChartTool
             if (sw != null)
             {
                 // File layout, one value per line: slot index, top title, bottom title, xMax,
-                // xMin, xGap, yMax, yMin, yGap, background "R;G;B". Then, for each non-empty
-                // curve: name, "R;G;B", point count, and X and Y alternating. loadChart reads the
-                // same lines in the same order, so both methods must change together.
+                // xMin, xGap, yMax, yMin, yGap, background "R;G;B". Then, for each curve up to
+                // the highest slot filled (an empty slot below it with 0 points, so that the later
+                // ones load back into their own slots): name, "R;G;B", point count, and X and Y
+                // alternating. loadChart reads the same lines in the same order, so both methods
+                // must change together.
                 sw.WriteLine(curveCount);
                 sw.WriteLine(topTitle);
                 sw.WriteLine(bottomTitle);
@@ -3241,7 +3243,7 @@ namespace ChartTool
                 // Alpha is not stored, and the colour is loaded back as opaque.
                 sw.WriteLine("" + this.GraphPBox.BackColor.R + ";" + this.GraphPBox.BackColor.G + ";" + this.GraphPBox.BackColor.B);
                 //Kurve 1 ---------------------------------------------------------------------------------------
-                if (Curve0X.Count > 0)
+                if (Curve0X.Count > 0 || curveCount > 0)
                 {
                     sw.WriteLine(CurveNames[0]);
                     sw.WriteLine("" + this.ColorPen0.R + ";" + this.ColorPen0.G + ";" + this.ColorPen0.B);
@@ -3254,7 +3256,7 @@ namespace ChartTool
                 }
 
                 //Kurve2
-                if (Curve1X.Count > 0)
+                if (Curve1X.Count > 0 || curveCount > 1)
                 {   
                     sw.WriteLine(CurveNames[1]);
                     sw.WriteLine("" + this.ColorPen1.R + ";" + this.ColorPen1.G + ";" + this.ColorPen1.B);
@@ -3266,7 +3268,7 @@ namespace ChartTool
                     }
                 }
                 //Kurve 3
-                if (Curve2X.Count > 0)
+                if (Curve2X.Count > 0 || curveCount > 2)
                 {   
                     sw.WriteLine(CurveNames[2]);
                     sw.WriteLine("" + this.ColorPen2.R + ";" + this.ColorPen2.G + ";" + this.ColorPen2.B);
@@ -3278,7 +3280,7 @@ namespace ChartTool
                     }
                 }
                 //kurve 4 --------------------------------------------------------------------------------
-                if (Curve3X.Count > 0)
+                if (Curve3X.Count > 0 || curveCount > 3)
                 {   
                     sw.WriteLine(CurveNames[3]);
                     sw.WriteLine("" + this.ColorPen3.R + ";" + this.ColorPen3.G + ";" + this.ColorPen3.B);
@@ -3290,7 +3292,7 @@ namespace ChartTool
                     }
                 }
                 
-                if (Curve4X.Count > 0)
+                if (Curve4X.Count > 0 || curveCount > 4)
                 {   
                     sw.WriteLine(CurveNames[4]);
                     sw.WriteLine("" + this.ColorPen4.R + ";" + this.ColorPen4.G + ";" + this.ColorPen4.B);
@@ -3302,7 +3304,7 @@ namespace ChartTool
                     }
                 }
                 //Kurve 6 
-                if (Curve5X.Count > 0)
+                if (Curve5X.Count > 0 || curveCount > 5)
                 {   
                     sw.WriteLine(CurveNames[5]);
                     sw.WriteLine("" + this.ColorPen5.R + ";" + this.ColorPen5.G + ";" + this.ColorPen5.B);
@@ -3314,7 +3316,7 @@ namespace ChartTool
                     }
                 }
                 //kurve 7
-                if (Curve6X.Count > 0)
+                if (Curve6X.Count > 0 || curveCount > 6)
                 {   
                     sw.WriteLine(CurveNames[6]);
                     sw.WriteLine("" + this.ColorPen6.R + ";" + this.ColorPen6.G + ";" + this.ColorPen6.B);
@@ -3326,7 +3328,7 @@ namespace ChartTool
                     }
                 }
 
-                if (Curve7X.Count > 0)
+                if (Curve7X.Count > 0 || curveCount > 7)
                 {   
                     sw.WriteLine(CurveNames[7]);
                     sw.WriteLine("" + this.ColorPen7.R + ";" + this.ColorPen7.G + ";" + this.ColorPen7.B);
@@ -3338,7 +3340,7 @@ namespace ChartTool
                     }
                 }
                 //Kurve 9
-                if (Curve8X.Count > 0)
+                if (Curve8X.Count > 0 || curveCount > 8)
                 {   
                     sw.WriteLine(CurveNames[8]);
                     sw.WriteLine("" + this.ColorPen8.R + ";" + this.ColorPen8.G + ";" + this.ColorPen8.B);
