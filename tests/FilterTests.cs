@@ -443,6 +443,17 @@ namespace Tests
 				ClickWithFile(ufk, "TBsaveufk", savedUfk);
 				Assert.Equal(new[] { "!second", "0", "1", "3", "1", "2", "0" }, File.ReadAllLines(savedUfk));
 				Assert.Empty(Ui.Messages);
+
+				// A zero top numerator coefficient lowers its degree; the denominator's top row keeps its value.
+				ClickWithFile(ufk, "TBopen", WriteFile(dir, "h.ufk", "!third", "2", "2", "2", "1", "0", "2", "3", "1"));
+				Click(ufk, "factor");   // the result dialog gets Cancel
+				Assert.Equal(1, (int)Ui.Get<NumericUpDown>(ufk, "degreem").Value);
+				Assert.Equal(1.0, Num(Ui.Get<DFUFK.StringGrid>(ufk, "StringGrid1").Cell(2, 2).ToString()));
+				// The root search keeps to the iteration limit typed in.
+				Ui.Get<TextBox>(ufk, "nbiterat").Text = "1";
+				Click(ufk, "factor");
+				Ui.Get<TextBox>(ufk, "nbiterat").Text = "50";
+				Assert.Equal(new[] { "Root not found" }, Ui.Messages);
 			});
 		}
 

@@ -361,13 +361,15 @@ namespace DFUFK
 
         /// <summary>
         /// Makes the grid have exactly max(m, n)+1 rows, one per power from 0 upward, and relabels
-        /// column 0. The highest row is then set to "0" in both coefficient columns.
+        /// column 0. Rows added here are set to "0" in both coefficient columns; the rows that
+        /// stay keep their coefficients.
         /// </summary>
         private void BitBtn3Click()
         {
             this.mufk = Convert.ToInt32(this.degreem.Value);
             this.nufk = Convert.ToInt32(this.degreen.Value);
             if (this.nufk <= this.mufk) this.maxnm = this.mufk; else this.maxnm = this.nufk;
+            int firstNewRow = this.StringGrid1.RowCount;
             while (this.StringGrid1.RowCount > (this.maxnm + 1))
             {
                 this.StringGrid1.Select(this.StringGrid1.RowCount - 1);
@@ -384,9 +386,11 @@ namespace DFUFK
             }
             try
             {
-                 // After the loop, i equals maxnm+1, so i-1 is the highest row.
-                 this.StringGrid1.Cell(i-1, 1, "0");
-                 this.StringGrid1.Cell(i-1, 2, "0");
+                 for (i = firstNewRow; i <= this.maxnm; i++)
+                 {
+                     this.StringGrid1.Cell(i, 1, "0");
+                     this.StringGrid1.Cell(i, 2, "0");
+                 }
             }
             catch (Exception)
             { }
@@ -419,6 +423,12 @@ namespace DFUFK
             double[,] numpairs = new double[80, 2];
             double[,] denpairs = new double[80, 2];
             this.Grid2array();
+            // The root search takes its tolerances and iteration limit from the boxes.
+            this.meinMain.ConvertToDouble(this.tolzero.Text, ref this.tola);
+            this.meinMain.ConvertToDouble(this.tolfunc.Text, ref this.tolf);
+            double iterations = this.itmax;
+            this.meinMain.ConvertToDouble(this.nbiterat.Text, ref iterations);
+            this.itmax = (int)iterations;
             // A zero leading coefficient would make the degree look higher than it is. The degree
             // is lowered until the top coefficient is nonzero or the degree reaches 0, and the
             // spin box is updated to match. Changing the spin box raises ValueChanged, which
