@@ -3223,9 +3223,9 @@ namespace ChartTool
             if (sw != null)
             {
                 // File layout, one value per line: slot index, top title, bottom title, xMax,
-                // xMin, xGap, yMax, yMin, yGap, background "R;G;B". Then, for each curve up to
-                // the highest slot filled (an empty slot below it with 0 points, so that the later
-                // ones load back into their own slots): name, "R;G;B", point count, and X and Y
+                // xMin, xGap, yMax, yMin, yGap, background "R;G;B". Then, for each slot that holds
+                // points or lies below the slot index (an empty one with 0 points, so that later
+                // curves load back into their own slots): name, "R;G;B", point count, and X and Y
                 // alternating. loadChart reads the same lines in the same order, so both methods
                 // must change together.
                 sw.WriteLine(curveCount);
